@@ -1,0 +1,4 @@
+// The project's shared helpers; the page only creates it.
+public class ReuseableCode
+{
+}

@@ -1,0 +1,32 @@
+using System.Net;
+using Xunit;
+
+[Collection("site")]
+public class SignInTests
+{
+    readonly Site site;
+
+    public SignInTests(Site site)
+    {
+        this.site = site;
+    }
+
+    [Fact]
+    public void StaffUserIsSentToTheReportWithASession()
+    {
+        var browser = new Browser(site).SignIn("staff1", "staff1");
+        Assert.Equal(HttpStatusCode.Redirect, browser.Response.StatusCode);
+        Assert.Equal("/RequestMOD/Request_Report.aspx", browser.Response.Headers.Location.OriginalString);
+        Assert.NotNull(browser.Cookies.GetCookies(new System.Uri(site.Address))["ASP.NET_SessionId"]);
+    }
+
+    [Fact]
+    public void WrongOrEmptyPasswordStaysOnTheSignInPage()
+    {
+        var browser = new Browser(site).SignIn("staff1", "wrong");
+        Assert.Equal(HttpStatusCode.OK, browser.Response.StatusCode);
+        Assert.Equal("Invalid user code or password", browser.Page.GetElementById("lbl_error").TextContent);
+        browser.SignIn("staff1", "");
+        Assert.Equal("Enter the user code and the password", browser.Page.GetElementById("lbl_error").TextContent);
+    }
+}
