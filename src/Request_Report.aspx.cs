@@ -25,8 +25,6 @@ public partial class Request_Report : System.Web.UI.Page
     BALDataAccess objdata = new BALDataAccess();
     ReuseableCode BaseC = new ReuseableCode();
 
-    DataTable dt = new DataTable();
-    DataSet ds = new DataSet();
 
     string SqlText(string value)
     {
@@ -91,6 +89,7 @@ public partial class Request_Report : System.Web.UI.Page
                 normalwise();
             }
         }
+        StaffPopup_Load(sender, e);
 
     }
 

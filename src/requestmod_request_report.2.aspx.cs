@@ -9,7 +9,6 @@ using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using System.Data.SqlClient;
 using Farpoint = FarPoint.Web.Spread;
-using InfoSoftGlobal;
 using System.Web.Services;
 using System.Drawing.Drawing2D;
 using System.Drawing;
@@ -48,7 +47,7 @@ public partial class Request_Report : System.Web.UI.Page
         return value == null ? "" : value.Replace("'", "''");
     }
 
-    protected void Page_Load(object sender, EventArgs e)
+    protected void StaffPopup_Load(object sender, EventArgs e)
     {
         Rcollcode = Session["RCollCode"].ToString();
         RstaffCode = Session["RstaffCode"].ToString();

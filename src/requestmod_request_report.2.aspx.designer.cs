@@ -1,7 +1,7 @@
-namespace ASP {
 
 
-    public partial class requestmod_request_report_aspx {
+
+    public partial class Request_Report {
         
         /// <summary>
         /// Auto-generated field.
@@ -853,4 +853,3 @@ namespace ASP {
         /// </remarks>
         protected global::System.Web.UI.HtmlControls.HtmlGenericControl imgdiv2;
     }
-}

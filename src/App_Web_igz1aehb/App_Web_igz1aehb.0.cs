@@ -13,7 +13,6 @@ namespace ASP {
     using System.Diagnostics;
 
     
-    [System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]
     public partial class requestmod_request_report_aspx : global::Request_Report, System.Web.IHttpHandler {
         
         #line hidden

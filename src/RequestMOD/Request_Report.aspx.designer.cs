@@ -1,6 +1,5 @@
 namespace ASP {
 
-[System.Runtime.CompilerServices.CompilerGlobalScope()]
 public partial class requestmod_request_report_aspx : global::Request_Report, System.Web.IHttpHandler {
     
     private static bool @__initialized;

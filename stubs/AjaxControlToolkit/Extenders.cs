@@ -3,6 +3,7 @@
 // panel and popup extenders render nothing, so their target stays usable as it is; the
 // auto-complete extender offers its page method's completions as an HTML datalist on its target.
 using System;
+using System.Collections.Generic;
 using System.Reflection;
 using System.Web;
 using System.Web.UI;
@@ -10,10 +11,28 @@ using System.Web.UI.WebControls;
 
 namespace AjaxControlToolkit
 {
-    public abstract class ExtenderControlBase : Control
+    // An extender with no script: it asks nothing of the page's ScriptManager.
+    public abstract class ExtenderControlBase : ExtenderControl
     {
-        public string TargetControlID { get; set; }
         public bool Enabled { get; set; } = true;
+
+        protected override IEnumerable<ScriptDescriptor> GetScriptDescriptors(Control targetControl)
+        {
+            return new ScriptDescriptor[0];
+        }
+
+        protected override IEnumerable<ScriptReference> GetScriptReferences()
+        {
+            return new ScriptReference[0];
+        }
+
+        protected override void OnPreRender(EventArgs e)
+        {
+        }
+
+        protected override void Render(HtmlTextWriter writer)
+        {
+        }
 
         protected Control TargetControl
         {
@@ -85,7 +104,6 @@ namespace AjaxControlToolkit
 
         protected override void OnPreRender(EventArgs e)
         {
-            base.OnPreRender(e);
             WebControl target = TargetControl as WebControl;
             if (Enabled && target != null)
                 target.Attributes["list"] = ListID;

@@ -11,7 +11,6 @@ using ExcelDataReader;
 using System.Net.Mail;
 using FarPoint.Excel;
 using System.Net.NetworkInformation;
-using Microsoft.Exchange.WebServices.Data;
 
 
 public partial class Request_Report : System.Web.UI.Page

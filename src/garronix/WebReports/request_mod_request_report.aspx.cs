@@ -10,9 +10,6 @@ using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using Farpoint = FarPoint.Web.Spread;
 using AjaxControlToolkit;
-using DReport;
-using week_report;
-using PerStudentReport;
 using System.Data.SqlClient;
 using System.Drawing.Text;
 

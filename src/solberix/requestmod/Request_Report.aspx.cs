@@ -17,8 +17,6 @@ public partial class Request_Report : System.Web.UI.Page
     SqlConnection cn_instr = new SqlConnection();
     SqlConnection cn_Attendence_day_attendance = new SqlConnection();
     SqlCommand cmd = new SqlCommand();
-    DataSet ds = new DataSet();
-    SqlDataAdapter da = new SqlDataAdapter();
     string str_sql = "";
     string cs_instr = null;
     string cs_Attendence_day_attendance = null;
