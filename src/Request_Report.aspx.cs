@@ -102,8 +102,8 @@ public partial class Request_Report : System.Web.UI.Page
         dt2 = objdata.RptEmployeeMultipleDetails(query);
         if (dt2.Rows.Count > 0)
         {
-            Gridview_itemdetail.DataSource = dt2;
-            Gridview_itemdetail.DataBind();
+            SelectdptGrid.DataSource = dt2;
+            SelectdptGrid.DataBind();
             Session["AllItemCode"] = dt2;
             for (int i = dt2.Rows.Count; i >= 1; i--)
             {
@@ -194,7 +194,7 @@ public partial class Request_Report : System.Web.UI.Page
             }
 
             DataRow dr = null;
-            if (Gridview_itemdetail.Rows.Count > 0)
+            if (SelectdptGrid.Rows.Count > 0)
             {
                 DataTable dt = new DataTable();
                 DataColumn dID = new DataColumn("SNO", typeof(int));
@@ -228,7 +228,7 @@ public partial class Request_Report : System.Web.UI.Page
                 Label lbl_itemmeasure;
                 TextBox txt_quantity;
 
-                for (int i = 0; i <= Gridview_itemdetail.Rows.Count - 1; i++)
+                for (int i = 0; i <= SelectdptGrid.Rows.Count - 1; i++)
                 {
                     dr = dt.NewRow();
                     dr[0] = Convert.ToInt32(i);
@@ -237,10 +237,10 @@ public partial class Request_Report : System.Web.UI.Page
                     dr[3] = Special_Instruc;
                     dr[4] = RequestDocname;
 
-                    lbl_itemname = (Label)Gridview_itemdetail.Rows[i].FindControl("lbl_itemname");
+                    lbl_itemname = (Label)SelectdptGrid.Rows[i].FindControl("lbl_itemname");
                     dr[5] = lbl_itemname.Text;
-                    lbl_itemmeasure = (Label)Gridview_itemdetail.Rows[i].FindControl("lbl_itemmeasure");
-                    txt_quantity = (TextBox)Gridview_itemdetail.Rows[i].FindControl("txt_quantity");
+                    lbl_itemmeasure = (Label)SelectdptGrid.Rows[i].FindControl("lbl_itemmeasure");
+                    txt_quantity = (TextBox)SelectdptGrid.Rows[i].FindControl("txt_quantity");
                     dr[6] = lbl_itemmeasure.Text;
                     dr[7] = txt_quantity.Text;
                     dr[8] = RequiredFor;

@@ -65,6 +65,9 @@ namespace ASP {
             System.Web.UI.WebControls.Button __ctrl12;
             __ctrl12 = this.__BuildControlbtn_additem();
             @__parser.AddParsedSubObject(__ctrl12);
+            @__parser.AddParsedSubObject(this.__BuildControlbtn_exceltemp());
+            @__parser.AddParsedSubObject(this.__BuildControltxt());
+            @__parser.AddParsedSubObject(this.__BuildControlLbl_Req_Loc());
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                            </td>\r\n                                        </tr>\r\n                                    </table>\r\n                                    "));
             System.Web.UI.HtmlControls.HtmlGenericControl __ctrl13;
             __ctrl13 = this.__BuildControlgriddiv();

@@ -84,7 +84,7 @@ public partial class Request_Report : System.Web.UI.Page
             DataSet dtrec = dacces.select_method_wo_parameter(selectquery, "Text");
             if (staffflag==false)
             {
-                string collegeq = "select collname,college_code from collinfo where college_code in('" + Rcollcode + "')";
+                collegeq = "select collname,college_code from collinfo where college_code in('" + Rcollcode + "')";
                 string deptquery = "select distinct dt.Sub_Degree_Code,dt.subject_description from hrdept_master hd,collinfo c,department d,Sub_Degree dt where c.college_code=d.college_code and hd.college_code=c.college_code and dt.Dept_Code in('" + dtrec.Tables[0].Rows[0]["De5"].ToString() + "') and dt.Sub_Degree_Code in('" + Rdeptcode + "') and d.Dept_Code=dt.Dept_Code and dt.college_code=c.college_code ";
                 string staffnamequery = "select distinct staff_name,staff_code from staffmaster where staff_code='" + SqlValue(dtrec.Tables[0].Rows[0]["staffcode"].ToString()) + "'";
 
@@ -135,7 +135,7 @@ public partial class Request_Report : System.Web.UI.Page
         }
         else
         {
-            if (rdo_searchby.SelectedValue.ToString() == "1")
+            if (ddlstaff.SelectedValue.ToString() == "1")
             {
                 string selectquery = "select distinct r.roompk,r.roomname,rq.Fromdate,rq.Todate,s.Stafftype,sq.staffcode,sq.De5" +
                 " from RoomRequest_QFunction rq,RoomRequest_Qfunstaff sq,Room_Detail r,Staffmaster s where r.Roompk=rq.Roompk and rq.QfunValuePk=sq.QfunvaluepkRef and rq.QfunValuePk='" + SqlValue(rquestno.ToString()) + "'" +
@@ -184,15 +184,15 @@ public partial class Request_Report : System.Web.UI.Page
                     ddl_design.DataBind();
                 }
             }
-            else if (rdo_searchby.SelectedValue.ToString() == "0")
+            else if (ddlstaff.SelectedValue.ToString() == "0")
             {
                 string query = "select staffcategory from hrdept_master where college_code ='" + SqlValue(colcode) + "'";
                 object getValue = da.GetFunction(query);
                 string category = getValue.ToString();
             }
-            else if (rdo_searchby.SelectedValue.ToString() == "2")
+            else if (ddlstaff.SelectedValue.ToString() == "2")
             { }
-            else if (rdo_searchby.SelectedValue.ToString() == "3")
+            else if (ddlstaff.SelectedValue.ToString() == "3")
             { }
         }
     }
@@ -211,12 +211,12 @@ public partial class Request_Report : System.Web.UI.Page
 
     protected void imagebtnpop1close22_Click(object sender, ImageClickEventArgs e)
     {
-        imgdiv10.Visible = false;
+        Div22.Visible = false;
     }
 
     protected void btn_conexit4_Click(object sender, EventArgs e)
     {
-        imgdiv10.Visible = false;
+        Div1.Visible = false;
     }
 
     protected void btn_itemsave4_Click(object sender, EventArgs e)
@@ -232,8 +232,8 @@ public partial class Request_Report : System.Web.UI.Page
             da.Fill(dt);
             if (dt.Rows.Count > 0)
             {
-                grdtimetablestatus.DataSource = dt.DefaultView;
-                grdtimetablestatus.DataBind();
+                gvdatass.DataSource = dt.DefaultView;
+                gvdatass.DataBind();
             }
 
         }
@@ -242,8 +242,8 @@ public partial class Request_Report : System.Web.UI.Page
     }
     public void bindcolumn()
     {
-        grdtimetablestatus.DataSource = dt;
-        grdtimetablestatus.DataBind();
+        gvdatass.DataSource = dt;
+        gvdatass.DataBind();
 
         selectitemgrid.DataSource = dt;
         selectitemgrid.DataBind();
@@ -253,7 +253,7 @@ public partial class Request_Report : System.Web.UI.Page
     {
         if (itemdesc != "")
         {
-            imgdiv10.Visible = true;
+            Div1.Visible = true;
             string quanty = "", co = "", name = "";
 
             string sql = "select ItemCode,ItemHeaderCode,Quantity,Reman from RoomRequest_Item where Roompk='" + SqlValue(Rroom.ToString()) + "' and QfunValuePkRef='" + SqlValue(rquestno.ToString()) + "'";

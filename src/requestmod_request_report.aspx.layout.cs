@@ -284,7 +284,7 @@ namespace ASP
             return label;
         }
 
-        private void BuildSearchByItems(ListItemCollection items)
+        private void __BuildControl__control544(ListItemCollection items)
         {
             items.Add(new ListItem("Staff Name", "0"));
             items.Add(new ListItem("Staff Code", "1"));

@@ -656,7 +656,7 @@ namespace ASP
             target.ID = "cb_depts";
             target.AutoPostBack = true;
             target.Text = "Select All";
-            target.CheckedChanged += new System.EventHandler(this.cbl_depts_CheckedChanged);
+            target.CheckedChanged += new System.EventHandler(this.cb_depts_CheckedChanged);
             return target;
 
         }

@@ -1406,7 +1406,7 @@ namespace ASP {
             #line hidden
             
             #line 266 "Request_Report.aspx"
-            @__ctrl.Click += new System.EventHandler(this.btn_printmaster_Click);
+            @__ctrl.Click += new System.EventHandler(this.btn_Printmaster_Click);
             
             #line default
             #line hidden
