@@ -74,8 +74,8 @@ public partial class Request_Report : System.Web.UI.Page
                 string MenuName = Session["ProgName"].ToString();
                 string MenuCode = Session["ProgCode"].ToString();
                 string query = "Select * from Menu_Rights where UserRights='1' and MenuName='" + SqlText(MenuName) + "'";
-                query = query + "Select * from Menu_Rights where UserRights='1' and MenuCode ='" + SqlText(MenuCode) + "'";
-                dt = objdata.RptEmployeeMultipleDetails(query);
+                query = query + ";Select * from Menu_Rights where UserRights='1' and MenuCode ='" + SqlText(MenuCode) + "'";
+                DataTable dt = objdata.RptEmployeeMultipleDetails(query);
                 if (dt.Rows.Count == 0)
                 {
                     Response.Redirect("login.aspx");

@@ -12,7 +12,7 @@ namespace ASP {
     // row, the search popup's boxes, the complaint, leave and gate pass request forms, the student
     // rows of the gate pass form, the leave details popup's parts, the certificate popup, the
     // cancel confirmation and the alert popup.
-    public partial class requestmod_request_report_aspx : global::Request_Report, IHttpHandler {
+    public partial class requestmod_request_report_aspx : global::Request_Report, IHttpHandler, System.Web.SessionState.IRequiresSessionState {
 
         private static void AddParts(Control container, params object[] parts) {
             IParserAccessor parser = container;
