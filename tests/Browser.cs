@@ -14,13 +14,12 @@ public class Browser
 
     public Browser(Site site)
     {
-        client = new HttpClient(new HttpClientHandler { CookieContainer = Cookies, AllowAutoRedirect = false })
+        client = new HttpClient(new HttpClientHandler { CookieContainer = new CookieContainer(), AllowAutoRedirect = false })
         {
             BaseAddress = new Uri(site.Address)
         };
     }
 
-    public CookieContainer Cookies { get; } = new CookieContainer();
     public HttpResponseMessage Response { get; private set; }
     public IHtmlDocument Page { get; private set; }
 
@@ -29,7 +28,13 @@ public class Browser
         return Read(client.GetAsync(path).Result);
     }
 
-    // Presses the button of that name, with the fields given typed over the form's own values.
+    // The page's control of that ID, which a master page's naming may prefix.
+    public IHtmlElement Find(string id)
+    {
+        return (Page.GetElementById(id) ?? Page.QuerySelector($"[id$='_{id}']")) as IHtmlElement;
+    }
+
+    // Presses the button of that ID, with the fields given typed over the form's own values.
     public IHtmlDocument Submit(string button, params (string name, string value)[] typed)
     {
         var form = Page.Forms[0];
@@ -40,13 +45,20 @@ public class Browser
         foreach (var select in form.Elements.OfType<IHtmlSelectElement>())
             if (select.SelectedOptions.Length > 0)
                 fields.Add(new(select.Name, select.SelectedOptions[0].Value));
-        foreach (var (name, value) in typed)
+        foreach (var (id, value) in typed)
         {
+            string name = Find(id).GetAttribute("name");
             fields.RemoveAll(field => field.Key == name);
             fields.Add(new(name, value));
         }
-        var pressed = form.Elements.OfType<IHtmlInputElement>().First(input => input.Name == button);
-        fields.Add(new(pressed.Name, pressed.Value));
+        var pressed = (IHtmlInputElement)Find(button);
+        if (pressed.Type == "image")
+        {
+            fields.Add(new(pressed.Name + ".x", "1"));
+            fields.Add(new(pressed.Name + ".y", "1"));
+        }
+        else
+            fields.Add(new(pressed.Name, pressed.Value));
         var action = new Uri(Response.RequestMessage.RequestUri, form.GetAttribute("action"));
         return Read(client.PostAsync(action, new FormUrlEncodedContent(fields)).Result);
     }

@@ -17,7 +17,9 @@ public class SignInTests
         var browser = new Browser(site).SignIn("staff1", "staff1");
         Assert.Equal(HttpStatusCode.Redirect, browser.Response.StatusCode);
         Assert.Equal("/RequestMOD/Request_Report.aspx", browser.Response.Headers.Location.OriginalString);
-        Assert.NotNull(browser.Cookies.GetCookies(new System.Uri(site.Address))["ASP.NET_SessionId"]);
+        browser.Get(browser.Response.Headers.Location.OriginalString);
+        Assert.Equal(HttpStatusCode.OK, browser.Response.StatusCode);
+        Assert.NotNull(browser.Find("imgbtn_all"));
     }
 
     [Fact]

@@ -16,3 +16,5 @@ insert into Menu_Rights values ('RR01', 'Request Report', '1');
 insert into usermaster values ('Admin', 'Administrator', 'admin', 'C1', 'L1', 'Admin', 'SA', 'F1', 'Request', 'Request Report', 'RR01', '0', '0', '13', 'R1', 'Q1', '1');
 -- staff1: a staff member with menu rights for the report.
 insert into usermaster values ('staff1', 'Priya Raman', 'staff1', 'C1', 'L1', 'Staff', 'ST01', 'F1', 'Request', 'Request Report', 'RR01', '0', '0', '13', 'R1', 'Q1', '1');
+-- staff2: a staff member with no menu rights for the report.
+insert into usermaster values ('staff2', 'Arun Kumar', 'staff2', 'C1', 'L1', 'Staff', 'ST02', 'F1', 'Request', 'Stores', 'ST05', '0', '0', '13', 'R1', 'Q1', '1');
