@@ -88,6 +88,7 @@ public partial class Request_Report : System.Web.UI.Page
             {
                 normalwise();
             }
+            bindreportfilters();
         }
         StaffPopup_Load(sender, e);
 

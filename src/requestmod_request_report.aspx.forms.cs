@@ -99,27 +99,51 @@ namespace ASP {
         private const string Row = "</td></tr><tr><td>";
         private const string Cell = "</td><td>";
 
-        // Department-wise filter: the department box, and the row with the department list.
+        // Department-wise filter: the summary boxes of the department, designation, staff category and
+        // staff type lists, and the row with the lists and their Select All boxes.
         private HtmlTableCell __BuildControltddept() {
             HtmlTableCell cell = Named(new HtmlTableCell("td"), "tddept");
             tddept = cell;
             cell.Visible = false;
-            AddParts(cell, "Department ", __BuildControltxt_depts());
+            txt_desig = NewTextBox("txt_desig", false);
+            txt_staffcat = NewTextBox("txt_staffcat", false);
+            txt_stafftyp = NewTextBox("txt_stafftyp", false);
+            AddParts(cell, "Department ", __BuildControltxt_depts(), " Designation ", txt_desig, " Staff Category ", txt_staffcat, " Staff Type ", txt_stafftyp);
             return cell;
+        }
+
+        private CheckBox NewSelectAll(string id, EventHandler changed) {
+            CheckBox box = Named(new CheckBox(), id);
+            box.Text = "Select All";
+            box.AutoPostBack = true;
+            box.CheckedChanged += changed;
+            return box;
+        }
+
+        private CheckBoxList NewCheckList(string id, EventHandler changed) {
+            CheckBoxList list = Named(new CheckBoxList(), id);
+            list.AutoPostBack = true;
+            list.SelectedIndexChanged += changed;
+            return list;
         }
 
         private HtmlTableRow __BuildControltrdept() {
             HtmlTableRow row = Named(new HtmlTableRow(), "trdept");
             trdept = row;
             row.Visible = false;
-            HtmlTableCell cell = new HtmlTableCell("td");
-            cell.ColSpan = 10;
-            cbl_depts = Named(new CheckBoxList(), "cbl_depts");
-            cbl_depts.RepeatColumns = 5;
-            cbl_depts.AutoPostBack = true;
-            cbl_depts.SelectedIndexChanged += cbl_depts_selectedchanged;
-            AddParts(cell, __BuildControlcb_depts(), cbl_depts);
-            row.Cells.Add(cell);
+            cbl_depts = NewCheckList("cbl_depts", cbl_depts_selectedchanged);
+            cb_desig = NewSelectAll("cb_desig", cb_desig_CheckedChanged);
+            cbl_desig = NewCheckList("cbl_desig", cbl_desig_selectedchanged);
+            cb_staffcat = NewSelectAll("cb_staffcat", cb_staffcat_CheckedChanged);
+            cbl_staffcat = NewCheckList("cbl_staffcat", cbl_staffcat_selectedchanged);
+            cb_stafftyp = NewSelectAll("cb_stafftyp", cb_stafftyp_CheckedChanged);
+            cbl_stafftyp = NewCheckList("cbl_stafftyp", cbl_stafftyp_selectedchanged);
+            foreach (Control[] list in new[] { new Control[] { __BuildControlcb_depts(), cbl_depts }, new Control[] { cb_desig, cbl_desig },
+                new Control[] { cb_staffcat, cbl_staffcat }, new Control[] { cb_stafftyp, cbl_stafftyp } }) {
+                HtmlTableCell cell = new HtmlTableCell("td");
+                AddParts(cell, list);
+                row.Cells.Add(cell);
+            }
             return row;
         }
 

@@ -3,11 +3,13 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Net;
 using System.Net.Http;
+using AngleSharp.Dom;
 using AngleSharp.Html.Dom;
 using AngleSharp.Html.Parser;
 
 // A user's browser: keeps its cookies, and posts a page's own form back as the browser would
-// (hidden fields, text boxes, ticked boxes, chosen options, and the button pressed).
+// (hidden fields, text boxes, ticked boxes, chosen options, and the button pressed or the control
+// whose change posts back).
 public class Browser
 {
     readonly HttpClient client;
@@ -35,30 +37,55 @@ public class Browser
     }
 
     // Presses the button of that ID, with the fields given typed over the form's own values.
-    public IHtmlDocument Submit(string button, params (string name, string value)[] typed)
+    public IHtmlDocument Submit(string button, params (string id, string value)[] typed)
+    {
+        return Post(button, null, typed);
+    }
+
+    // Changes a control whose change posts back (a check box, a list, a date box), or follows a
+    // link that posts back.
+    public IHtmlDocument Change(string control, params (string id, string value)[] typed)
+    {
+        var element = Find(control);
+        string href = element.GetAttribute("href") ?? "";
+        return Post(null, element.GetAttribute("name") ?? href.Split('\'')[1], typed);
+    }
+
+    // A field typed as null is left out, as an unticked box is; a radio button is typed with its own
+    // value, under its group's name.
+    IHtmlDocument Post(string button, string target, (string id, string value)[] typed)
     {
         var form = Page.Forms[0];
         var fields = new List<KeyValuePair<string, string>>();
         foreach (var input in form.Elements.OfType<IHtmlInputElement>())
             if (input.Name != null && (input.Type is "hidden" or "text" or "password" || (input.Type is "checkbox" or "radio" && input.IsChecked)))
-                fields.Add(new(input.Name, input.Value));
+                fields.Add(new(input.Name, input.Type is "checkbox" or "radio" ? input.GetAttribute("value") ?? "on" : input.Value));
         foreach (var select in form.Elements.OfType<IHtmlSelectElement>())
-            if (select.SelectedOptions.Length > 0)
+            if (select.Name != null && select.SelectedOptions.Length > 0)
                 fields.Add(new(select.Name, select.SelectedOptions[0].Value));
         foreach (var (id, value) in typed)
         {
             string name = Find(id).GetAttribute("name");
             fields.RemoveAll(field => field.Key == name);
-            fields.Add(new(name, value));
+            if (value != null)
+                fields.Add(new(name, value));
         }
-        var pressed = (IHtmlInputElement)Find(button);
-        if (pressed.Type == "image")
+        if (target != null)
         {
-            fields.Add(new(pressed.Name + ".x", "1"));
-            fields.Add(new(pressed.Name + ".y", "1"));
+            fields.RemoveAll(field => field.Key == "__EVENTTARGET");
+            fields.Add(new("__EVENTTARGET", target));
         }
-        else
-            fields.Add(new(pressed.Name, pressed.Value));
+        if (button != null)
+        {
+            var pressed = (IHtmlInputElement)Find(button);
+            if (pressed.Type == "image")
+            {
+                fields.Add(new(pressed.Name + ".x", "1"));
+                fields.Add(new(pressed.Name + ".y", "1"));
+            }
+            else
+                fields.Add(new(pressed.Name, pressed.Value));
+        }
         var action = new Uri(Response.RequestMessage.RequestUri, form.GetAttribute("action"));
         return Read(client.PostAsync(action, new FormUrlEncodedContent(fields)).Result);
     }
@@ -66,7 +93,16 @@ public class Browser
     IHtmlDocument Read(HttpResponseMessage response)
     {
         Response = response;
-        return Page = new HtmlParser().ParseDocument(response.Content.ReadAsStringAsync().Result);
+        Page = new HtmlParser().ParseDocument(response.Content.ReadAsStringAsync().Result);
+        if (response.StatusCode == HttpStatusCode.InternalServerError)
+            throw new InvalidOperationException(Page.Body.TextContent);
+        return Page;
+    }
+
+    // The rows of a spread's table, each a list of its cells' text; null when the spread is not shown.
+    public List<List<string>> Table(string spread)
+    {
+        return Find(spread)?.QuerySelectorAll("tr").Select(row => row.Children.Select(cell => cell.TextContent.Trim()).ToList()).ToList();
     }
 
     public Browser SignIn(string user, string password)

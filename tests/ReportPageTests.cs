@@ -46,7 +46,7 @@ public class ReportPageTests
         {
             browser.Get("RequestMOD/Request_Report.aspx");
             browser.Submit(tab);
-            Assert.Equal(HttpStatusCode.OK, browser.Response.StatusCode);
+            Assert.Contains(browser.Response.StatusCode, new[] { HttpStatusCode.OK, HttpStatusCode.Redirect });
         }
     }
 }

@@ -1,5 +1,6 @@
 // Stand-in for FarPoint Spread for ASP.NET (the vendor's assembly is not served here): a sheet of
-// cells with its column header, and the cell types that render as a check box or a button.
+// cells with its column header and row colours, and the cell types that render as a check box or a button.
+using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Drawing;
 using FarPoint.Web.Spread.Model;
@@ -23,6 +24,48 @@ namespace FarPoint.Web.Spread
         public object CellType { get; set; }
     }
 
+    public class Row
+    {
+        public Color BackColor { get; set; }
+    }
+
+    public class RowCollection
+    {
+        readonly Dictionary<int, Row> rows = new Dictionary<int, Row>();
+
+        public Row this[int row]
+        {
+            get
+            {
+                Row found;
+                if (!rows.TryGetValue(row, out found))
+                    rows[row] = found = new Row();
+                return found;
+            }
+        }
+
+        internal object SaveState()
+        {
+            List<int> state = new List<int>();
+            foreach (KeyValuePair<int, Row> row in rows)
+            {
+                if (row.Value.BackColor.IsEmpty)
+                    continue;
+                state.Add(row.Key);
+                state.Add(row.Value.BackColor.ToArgb());
+            }
+            return state.ToArray();
+        }
+
+        internal void LoadState(object savedState)
+        {
+            int[] state = (int[])savedState;
+            rows.Clear();
+            for (int i = 0; i < state.Length; i += 2)
+                this[state[i]].BackColor = Color.FromArgb(state[i + 1]);
+        }
+    }
+
     public class SheetHeader
     {
         public SheetHeader()
@@ -39,6 +82,7 @@ namespace FarPoint.Web.Spread
         {
             Cells = new CellTable();
             ColumnHeader = new SheetHeader();
+            Rows = new RowCollection();
         }
 
         public string SheetName { get; set; }
@@ -49,10 +93,11 @@ namespace FarPoint.Web.Spread
         public int ActiveColumn { get; set; }
         public CellTable Cells { get; private set; }
         public SheetHeader ColumnHeader { get; private set; }
+        public RowCollection Rows { get; private set; }
 
         internal object SaveState()
         {
-            return new object[] { RowCount, ColumnCount, ActiveRow, ActiveColumn, Cells.SaveState(), ColumnHeader.Cells.SaveState() };
+            return new object[] { RowCount, ColumnCount, ActiveRow, ActiveColumn, Cells.SaveState(), ColumnHeader.Cells.SaveState(), Rows.SaveState() };
         }
 
         internal void LoadState(object savedState)
@@ -64,6 +109,7 @@ namespace FarPoint.Web.Spread
             ActiveColumn = (int)state[3];
             Cells.LoadState(state[4]);
             ColumnHeader.Cells.LoadState(state[5]);
+            Rows.LoadState(state[6]);
         }
     }
 

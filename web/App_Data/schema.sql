@@ -4,11 +4,12 @@ create table usermaster (UserCode varchar(50) primary key, UserName varchar(100)
     Install varchar(20), staff_code varchar(20), ReqFrmCode varchar(20), ReqFrmName varchar(100), ProgName varchar(100), ProgCode varchar(20),
     Br_isRawMat varchar(5), Br_isCustomer varchar(5), college_code varchar(20), RTemproomcode varchar(20), rquestno varchar(20), getcode varchar(20));
 create table Menu_Rights (MenuCode varchar(20), MenuName varchar(100), UserRights varchar(5));
-create table collinfo (college_code varchar(20) primary key, collname varchar(200));
+create table collinfo (college_code varchar(20) primary key, collname varchar(200), Coll_acronymn varchar(20));
 create table hrdept_master (hrdept_code varchar(20), college_code varchar(20), staffcategory varchar(20));
 create table department (Dept_Code varchar(20), Dept_Name varchar(100), college_code varchar(20));
 create table Sub_Degree (Sub_Degree_Code varchar(20), subject_description varchar(100), Dept_Code varchar(20), college_code varchar(20));
-create table Staffmaster (staff_code varchar(20) primary key, staff_name varchar(100), dept_code varchar(20), Stafftype varchar(20), staffcategory varchar(20));
+create table Staffmaster (staff_code varchar(20) primary key, staff_name varchar(100), dept_code varchar(20), Stafftype varchar(20), staffcategory varchar(20),
+    desig_name varchar(100));
 create table stafftrans (StaffTypePk varchar(20), StfType varchar(50), stafftypefk varchar(20), latestrec int);
 create table Room_Detail (Roompk varchar(20) primary key, roomname varchar(100));
 create table RoomRequest_QFunction (QfunValuePk varchar(20) primary key, Roompk varchar(20), Fromdate varchar(20), Todate varchar(20), int1 int);
@@ -19,3 +20,18 @@ create table IndentRequest_Transaction (RequestNo varchar(20), RequestFrmCode va
 create table MasterUpDown (FromItemCode varchar(20), ToItemCode varchar(20));
 create table Department_Reference (DepartmentCd varchar(20), DepartmentNm varchar(50));
 create table shop_place (locationcode varchar(50), ShopName varchar(100));
+-- Requests of every kind. RequestType: 1 item, 2 service, 3 visitor, 4 complaint, 5 leave, 6 gate pass,
+-- 7 event, 8 certificate. MemType: 1 staff, 2 student. ReqAppStatus: 0 waiting, 1 approved, 2 rejected,
+-- 3 cancelled, 4 requested for cancel. Dates are yyyy-MM-dd, times HH:mm.
+create table RQ_Requisition (RequisitionPK int primary key, RequestType int, RequestCode varchar(30), RequestDate varchar(10), RequestTime varchar(5),
+    ReqAppNo varchar(30), MemType int, college_code varchar(20), DeptCode varchar(20), Remarks varchar(500), ReqExpectedDate varchar(10),
+    ReqAppStatus int, ReqApproveStage int, ReqAppStaffAppNo varchar(500), VendorCompName varchar(200), VenContactName varchar(200),
+    ReqComplaints varchar(500), ReqComplaintSub varchar(200), ReqSuggestions varchar(500), LeaveFrom varchar(10), LeaveTo varchar(10),
+    Leave varchar(20), LeaveSession varchar(20), HalfDate varchar(10), LeaveMasterFK int, GateReqReason varchar(500), RequestMode varchar(50),
+    GateReqExitDate varchar(10), GateReqExitTime varchar(5), GateReqEntryDate varchar(10), GateReqEntryTime varchar(5), filename varchar(200),
+    ReqEventName varchar(200), ReqFromDate varchar(10), ReqToDate varchar(10), ReqLocType varchar(20), CertificateName varchar(100));
+create table RQ_RequisitionDet (RequisitionFK int, ItemCode varchar(20), ReqQty decimal(10,2));
+create table RQ_LeaveDays (RequisitionFK int, LeaveDate varchar(10), Morning int, Evening int);
+create table LeaveMaster (LeaveMasterPK int primary key, LeaveName varchar(50));
+create table Registration (Roll_No varchar(20) primary key, Stud_Name varchar(100), Reg_No varchar(20), Roll_Admit varchar(20), Degree varchar(100),
+    Sections varchar(5), Batch_Year int, Current_Semester int, college_code varchar(20));

@@ -1,5 +1,6 @@
 // Stand-in for FarPoint Spread for ASP.NET (the vendor's assembly is not served here): writes a
 // sheet as a plain HTML table that works in a browser with no vendor script.
+using System.Drawing;
 using System.Web;
 using System.Web.UI;
 
@@ -15,7 +16,8 @@ namespace FarPoint.Web.Spread.Renderer
             writer.Write("</tr>");
             for (int row = 0; row < sheet.RowCount; row++)
             {
-                writer.Write("<tr>");
+                Color color = sheet.Rows[row].BackColor;
+                writer.Write(color.IsEmpty ? "<tr>" : "<tr style=\"background-color:" + ColorTranslator.ToHtml(color) + "\">");
                 for (int column = 0; column < sheet.ColumnCount; column++)
                     RenderCell(spread, sheet.Cells[row, column], row, column, writer);
                 writer.Write("</tr>");
