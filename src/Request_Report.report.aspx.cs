@@ -51,8 +51,10 @@ public partial class Request_Report : System.Web.UI.Page
         new[] { "CertificateName", "Certificate" }, new[] { "Roll_No", "Roll No" }, new[] { "Stud_Name", "Student Name" }, new[] { "ReqAppStatus", "Status" } };
 
     // The colours of div_color's legend, by ReqAppStatus: Waiting, Approved, Reject, Cancel, Requested For Cancel.
-    static readonly Color[] StateColors = { Color.FromArgb(164, 249, 201), Color.FromArgb(240, 163, 204), Color.FromArgb(237, 247, 163),
-        Color.FromArgb(204, 102, 255), Color.LightSalmon };
+    Color[] StateColors
+    {
+        get { return new[] { gy.BackColor, cor.BackColor, mis.BackColor, lblcan.BackColor, lblreqestedfordel.BackColor }; }
+    }
 
     // The kind whose tab is shown, or -1.
     int ShownKind

@@ -71,6 +71,8 @@ public class ReportTests
         Assert.Equal(new[] { "ITM003" }, Column(browser.Table("Fpspread1"), "Requisition No"));
         browser.Change("rdo_approval", ("rdo_approval", "rdo_approval"));
         Assert.Equal(new[] { "ITM001" }, Column(browser.Table("Fpspread1"), "Requisition No"));
+        Assert.Contains("#F0A3CC", browser.Find("gy").GetAttribute("style"));
+        Assert.Contains("#F0A3CC", browser.Find("Fpspread1").QuerySelectorAll("tr")[1].GetAttribute("style"));
         browser.Change("rdo_waiting", ("rdo_waiting", "rdo_waiting"));
         Assert.Equal(new[] { "ITM002" }, Column(browser.Table("Fpspread1"), "Requisition No"));
     }
