@@ -117,7 +117,7 @@ public partial class Request_Report : System.Web.UI.Page
             + "case r.RequestType when 1 then 'Item' when 2 then 'Service' when 3 then 'Visitor Appointment' when 4 then 'Complaints' when 5 then 'Leave'"
             + " when 6 then 'Gate Pass' when 7 then 'Event' else 'Certificate' end as RequestType,"
             + "r.RequestCode,r.RequestDate,coalesce(s.staff_name,g.Stud_Name,r.ReqAppNo) as ReqAppNo,case r.MemType when 1 then 'Staff' else 'Student' end as MemType,"
-            + "dp.Dept_Name as RequestBy,r.Remarks,r.ReqExpectedDate,(select count(*) from RQ_RequisitionDet i where i.RequisitionFK=r.RequisitionPK) as RequisitionPK,"
+            + "case when r.RequestType=6 then r.GateReqBy else dp.Dept_Name end as RequestBy,r.Remarks,r.ReqExpectedDate,(select count(*) from RQ_RequisitionDet i where i.RequisitionFK=r.RequisitionPK) as RequisitionPK,"
             + "case r.ReqAppStatus when 0 then 'Waiting' when 1 then 'Approved' when 2 then 'Rejected' when 3 then 'Cancel' else 'Requested For Cancel' end as ReqAppStatus,"
             + "r.ReqApproveStage,r.ReqAppStaffAppNo,r.VendorCompName,r.VenContactName,r.ReqComplaints,r.ReqComplaintSub,r.ReqSuggestions,"
             + "s.staff_code as Staff_Code,s.staff_name as Staff_Name,r.LeaveFrom,r.LeaveTo,r.Leave,r.LeaveSession,r.HalfDate,l.LeaveName as LeaveMasterFK,r.GateReqReason,"

@@ -51,6 +51,13 @@ public class Browser
         return Post(null, element.GetAttribute("name") ?? href.Split('\'')[1], typed);
     }
 
+    // Clicks an element whose script posts back, as a spread's button or a grid's link does.
+    public IHtmlDocument Click(IElement element)
+    {
+        var call = System.Text.RegularExpressions.Regex.Match(element.GetAttribute("onclick") ?? element.GetAttribute("href"), @"__doPostBack\('([^']*)','([^']*)'\)");
+        return Post(null, call.Groups[1].Value, new[] { ("__EVENTARGUMENT", call.Groups[2].Value) });
+    }
+
     // A field typed as null is left out, as an unticked box is; a radio button is typed with its own
     // value, under its group's name.
     IHtmlDocument Post(string button, string target, (string id, string value)[] typed)
@@ -65,7 +72,7 @@ public class Browser
                 fields.Add(new(select.Name, select.SelectedOptions[0].Value));
         foreach (var (id, value) in typed)
         {
-            string name = Find(id).GetAttribute("name");
+            string name = Find(id)?.GetAttribute("name") ?? id;
             fields.RemoveAll(field => field.Key == name);
             if (value != null)
                 fields.Add(new(name, value));
@@ -103,6 +110,30 @@ public class Browser
     public List<List<string>> Table(string spread)
     {
         return Find(spread)?.QuerySelectorAll("tr").Select(row => row.Children.Select(cell => cell.TextContent.Trim()).ToList()).ToList();
+    }
+
+    // The report for the seeded requests' months, as a staff user sees it.
+    public Browser ShowReport()
+    {
+        Get("RequestMOD/Request_Report.aspx");
+        Change("txt_fromdate", ("txt_fromdate", "01/11/2026"));
+        Change("txt_todate", ("txt_todate", "31/12/2026"));
+        return this;
+    }
+
+    // Opens the request of that code from a tab's list.
+    public Browser OpenRequest(string tab, string spread, string code, params (string id, string value)[] typed)
+    {
+        Submit(tab, typed);
+        var row = Find(spread).QuerySelectorAll("tr").First(tr => tr.Children.Any(cell => cell.TextContent.Trim() == code));
+        Click(row.QuerySelector("input[type=button]"));
+        return this;
+    }
+
+    public string Value(string id)
+    {
+        var element = Find(id);
+        return element is IHtmlTextAreaElement area ? area.Value.Trim() : element is IHtmlSelectElement select ? select.SelectedOptions[0].Text : element.GetAttribute("value");
     }
 
     public Browser SignIn(string user, string password)

@@ -15,11 +15,7 @@ public class ReportTests
 
     Browser Report()
     {
-        var browser = new Browser(site).SignIn("staff1", "staff1");
-        browser.Get("RequestMOD/Request_Report.aspx");
-        browser.Change("txt_fromdate", ("txt_fromdate", "01/11/2026"));
-        browser.Change("txt_todate", ("txt_todate", "31/12/2026"));
-        return browser;
+        return new Browser(site).SignIn("staff1", "staff1").ShowReport();
     }
 
     // The values of one column of a spread, by its header.
@@ -165,6 +161,6 @@ public class ReportTests
     {
         var browser = Report();
         var names = browser.Find("AutoCompleteExtender13_list").Children.Select(option => option.GetAttribute("value"));
-        Assert.Equal(new[] { "Arun Kumar", "Meena Das", "Priya Raman" }, names);
+        Assert.Equal(new[] { "Arun Kumar", "Kavitha Nair", "Meena Das", "Priya Raman", "Ramesh Iyer" }, names);
     }
 }

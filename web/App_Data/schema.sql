@@ -29,9 +29,24 @@ create table RQ_Requisition (RequisitionPK int primary key, RequestType int, Req
     ReqComplaints varchar(500), ReqComplaintSub varchar(200), ReqSuggestions varchar(500), LeaveFrom varchar(10), LeaveTo varchar(10),
     Leave varchar(20), LeaveSession varchar(20), HalfDate varchar(10), LeaveMasterFK int, GateReqReason varchar(500), RequestMode varchar(50),
     GateReqExitDate varchar(10), GateReqExitTime varchar(5), GateReqEntryDate varchar(10), GateReqEntryTime varchar(5), filename varchar(200),
-    ReqEventName varchar(200), ReqFromDate varchar(10), ReqToDate varchar(10), ReqLocType varchar(20), CertificateName varchar(100));
-create table RQ_RequisitionDet (RequisitionFK int, ItemCode varchar(20), ReqQty decimal(10,2));
+    ReqEventName varchar(200), ReqFromDate varchar(10), ReqToDate varchar(10), ReqLocType varchar(20), CertificateName varchar(100),
+    VenContactDesig varchar(100), VenContactDept varchar(100), VendorPhoneNo varchar(20), VendorMobileNo varchar(20), VendorEmail varchar(100),
+    VendorAddress varchar(300), VisitTime varchar(5), ReqRegards varchar(200), GateReqBy varchar(50), GateReqStaff varchar(20),
+    EventBatch varchar(10), EventStaff varchar(200), EventInstitution varchar(200), EventOrganizer varchar(200));
+create table RQ_RequisitionDet (RequisitionFK int, ItemCode varchar(20), ReqQty decimal(10,2), SuggestedCost decimal(10,2), Cost decimal(10,2),
+    ApprovedQty decimal(10,2), Location varchar(20), VendorName varchar(100));
+create table Item_Master (ItemCode varchar(20) primary key, ItemName varchar(100), ItemUnit varchar(20), ItemHeaderCode varchar(20), hcflag int);
+create table ItemHeader_Master (ItemHeader_Code varchar(20) primary key, ItemHeader_Name varchar(100));
+-- The approval hierarchy: who approves each kind of request at each stage.
+create table RQ_RequestHierarchy (RequestType int, ReqApproveStage int, ReqAppStaffCode varchar(20));
+-- Whom a visitor meets: MeetType DeptTo, DeptCc, IndivTo or IndivCc.
+create table RQ_VisitorMeet (RequisitionFK int, MeetType varchar(10), MeetValue varchar(100));
+-- Description lists: TextCriteria VDesg, VDept (visitor), GPRsn, GPReq, GPMod (gate pass reason, request by, mode).
+create table TextValTable (TextCode int primary key, TextCriteria varchar(10), TextVal varchar(200), college_code varchar(20));
+-- An event's detail rows, as its grids show them: DetailType Action, Activity, Material, Expense or Sponsor.
+create table RQ_EventDetails (RequisitionFK int, DetailType varchar(10), Dummy varchar(200), Dummy1 varchar(200), Dummy2 varchar(200),
+    Dummy3 varchar(200), Dummy4 varchar(200), Dummay5 varchar(200), Dummay6 varchar(200), Dummay7 varchar(200));
 create table RQ_LeaveDays (RequisitionFK int, LeaveDate varchar(10), Morning int, Evening int);
 create table LeaveMaster (LeaveMasterPK int primary key, LeaveName varchar(50));
-create table Registration (Roll_No varchar(20) primary key, Stud_Name varchar(100), Reg_No varchar(20), Roll_Admit varchar(20), Degree varchar(100),
+create table Registration (Roll_No varchar(20) primary key, Stud_Name varchar(100), Reg_No varchar(20), Roll_Admit varchar(20), Degree varchar(100), Branch varchar(100),
     Sections varchar(5), Batch_Year int, Current_Semester int, college_code varchar(20));
