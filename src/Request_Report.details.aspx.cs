@@ -201,6 +201,10 @@ public partial class Request_Report : System.Web.UI.Page
         BindGrid(gridViewstaffleave, "select l.LeaveName as [Leave Type],count(distinct r.RequisitionPK) as Requests,sum(d.Morning+d.Evening)/2.0 as [Days Taken]"
             + " from RQ_Requisition r join LeaveMaster l on l.LeaveMasterPK=r.LeaveMasterFK join RQ_LeaveDays d on d.RequisitionFK=r.RequisitionPK"
             + " where r.RequestType=5 and r.ReqAppStatus=1 and r.ReqAppNo='" + SqlValue(dr["ReqAppNo"].ToString()) + "' group by l.LeaveName");
+        BindGrid(grid_altersub, "select * from RQ_AlterSchedule where RequisitionFK=" + pk + " order by Dummy0");
+        foreach (GridViewRow row in grid_altersub.Rows)
+            ((Label)row.FindControl("txtday0")).Text = ShowDate(((Label)row.FindControl("txtday0")).Text);
+        div_altersub.Visible = grid_altersub.Rows.Count > 0;
         Label5.Text = dr["ReqAppStaffAppNo"].ToString();
         div5.Visible = Label5.Text != "";
         sp_appstaf.Visible = true;

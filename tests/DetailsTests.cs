@@ -77,6 +77,7 @@ public class DetailsTests
         Assert.Equal("Family function", browser.Value("txtleavereason"));
         Assert.Equal("Medical Leave", browser.Value("ddl_leave_type"));
         Assert.Equal(new[] { "10/11/2026", "11/11/2026", "12/11/2026" }, browser.Find("GV1").QuerySelectorAll("input[type=text]").Select(box => box.GetAttribute("value")));
+        Assert.Equal(new[] { "11/11/2026", "Wed-4", "ST01", "Priya Raman", "Operating Systems", "", "Not Assigned", "" }, browser.Table("grid_altersub")[2]);
         browser.Click(browser.Find("gridViewstaffleave").QuerySelector("a"));
         Assert.Contains("Medical Leave", browser.Find("lbl_leavedetail").TextContent);
         Assert.Equal("Family function", browser.Table("gridView2")[1][5]);

@@ -47,6 +47,10 @@ create table TextValTable (TextCode int primary key, TextCriteria varchar(10), T
 create table RQ_EventDetails (RequisitionFK int, DetailType varchar(10), Dummy varchar(200), Dummy1 varchar(200), Dummy2 varchar(200),
     Dummy3 varchar(200), Dummy4 varchar(200), Dummay5 varchar(200), Dummay6 varchar(200), Dummay7 varchar(200));
 create table RQ_LeaveDays (RequisitionFK int, LeaveDate varchar(10), Morning int, Evening int);
+-- A leave's alternate schedule, as grid_altersub shows it: date, day-hour, staff code, staff, subject,
+-- alternate staff code, alternate staff, alternate subject.
+create table RQ_AlterSchedule (RequisitionFK int, Dummy0 varchar(10), Dummy varchar(20), Dummy5 varchar(20), Dummy3 varchar(100), Dummy4 varchar(100),
+    Dummy6 varchar(20), Dummy2 varchar(100), Dummy1 varchar(100));
 create table LeaveMaster (LeaveMasterPK int primary key, LeaveName varchar(50));
 create table Registration (Roll_No varchar(20) primary key, Stud_Name varchar(100), Reg_No varchar(20), Roll_Admit varchar(20), Degree varchar(100), Branch varchar(100),
     Sections varchar(5), Batch_Year int, Current_Semester int, college_code varchar(20));
