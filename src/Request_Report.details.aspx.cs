@@ -87,6 +87,7 @@ public partial class Request_Report : System.Web.UI.Page
             + " left join staffmaster a on a.staff_code=r.GateReqStaff where r.RequisitionPK=" + requisitionPK).Rows[0];
         OpenRequestPK = requisitionPK;
         OpenRequestWaiting = Convert.ToInt32(dr["ReqAppStatus"]) == 0;
+        ShowApprovalButtons();
         popview.Visible = true;
         foreach (Control form in new Control[] { div_itmreqst, div_service, div_visitor, div_complaints, div_leavereq, div_gate_reqstn, panelrollnopop, div_event_app })
             form.Visible = false;
@@ -111,7 +112,7 @@ public partial class Request_Report : System.Web.UI.Page
         txt_exdate.Text = ShowDate(dr["ReqExpectedDate"]);
         txt_dept.Text = dr["Dept_Name"].ToString();
         txt_reqremarks.Text = dr["Remarks"].ToString();
-        BindGrid(SelectdptGrid, "select d.ItemCode,i.ItemName,i.ItemUnit as Measure,d.ReqQty as Quantity,d.SuggestedCost,d.Cost,d.ApprovedQty as Approvedqty"
+        BindGrid(SelectdptGrid, "select d.ItemCode,i.ItemName,i.ItemUnit as Measure,coalesce(d.ApprovedQty,d.ReqQty) as Quantity,d.SuggestedCost,d.Cost,d.ApprovedQty as Approvedqty"
             + " from RQ_RequisitionDet d left join Item_Master i on i.ItemCode=d.ItemCode where d.RequisitionFK=" + dr["RequisitionPK"]);
         SelectdptGrid.Columns[8].Visible = Convert.ToInt32(dr["ReqAppStatus"]) == 1;
         sp_appstaff_Item.Visible = grid_Item_approvalstaff.Visible = true;

@@ -130,6 +130,13 @@ public class Browser
         return this;
     }
 
+    // The check box of the request of that code in a list, ticked, as a field to type.
+    public (string, string) Tick(string spread, string code)
+    {
+        var row = Find(spread).QuerySelectorAll("tr").First(tr => tr.Children.Any(cell => cell.TextContent.Trim() == code));
+        return (row.QuerySelector("input[type=checkbox]").GetAttribute("name"), "on");
+    }
+
     public string Value(string id)
     {
         var element = Find(id);

@@ -9,7 +9,7 @@ using Xunit;
 
 // Starts the site (serve.sh: fastcgi-mono-server4 behind nginx) on free loopback ports against a
 // copy of web/ with a fresh database, and stops it at the end.
-public sealed class Site : IDisposable
+public class Site : IDisposable
 {
     readonly Process server;
     readonly string folder = Path.Combine(Path.GetTempPath(), "requestreport-" + Guid.NewGuid().ToString("N"));
@@ -73,5 +73,16 @@ public sealed class Site : IDisposable
 
 [CollectionDefinition("site")]
 public class SiteCollection : ICollectionFixture<Site>
+{
+}
+
+// A site of its own for the tests that change requests, so that the lists the other tests read stay
+// as seeded.
+public sealed class ChangingSite : Site
+{
+}
+
+[CollectionDefinition("changes")]
+public class ChangesCollection : ICollectionFixture<ChangingSite>
 {
 }

@@ -53,6 +53,18 @@ public class DAccess2
         return select_method(sql, null, type);
     }
 
+    // Runs an insert, update or delete; the number of rows it changed.
+    public int update_method_wo_parameter(string sql, string type)
+    {
+        using (DbConnection connection = OpenConnection())
+        using (DbCommand command = connection.CreateCommand())
+        {
+            command.CommandText = sql;
+            command.CommandType = type == "sp" ? CommandType.StoredProcedure : CommandType.Text;
+            return command.ExecuteNonQuery();
+        }
+    }
+
     // The first column of the first row, or "" when there is none.
     public string GetFunction(string sql)
     {
