@@ -16,11 +16,17 @@ public partial class Request_Report : System.Web.UI.Page
         set { ViewState["OpenRequestPK"] = value; }
     }
 
+    // The open request's ReqAppStatus.
+    int OpenRequestState
+    {
+        get { return ViewState["OpenRequestState"] == null ? -1 : (int)ViewState["OpenRequestState"]; }
+        set { ViewState["OpenRequestState"] = value; }
+    }
+
     // Whether the open request is still waiting, and so can be changed in its form.
     bool OpenRequestWaiting
     {
-        get { return ViewState["OpenRequestWaiting"] != null && (bool)ViewState["OpenRequestWaiting"]; }
-        set { ViewState["OpenRequestWaiting"] = value; }
+        get { return OpenRequestState == 0; }
     }
 
     static string ShowDate(object value)
@@ -86,8 +92,9 @@ public partial class Request_Report : System.Web.UI.Page
             + " left join department dp on dp.Dept_Code=r.DeptCode left join Registration g on r.MemType=2 and g.Roll_No=r.ReqAppNo"
             + " left join staffmaster a on a.staff_code=r.GateReqStaff where r.RequisitionPK=" + requisitionPK).Rows[0];
         OpenRequestPK = requisitionPK;
-        OpenRequestWaiting = Convert.ToInt32(dr["ReqAppStatus"]) == 0;
+        OpenRequestState = Convert.ToInt32(dr["ReqAppStatus"]);
         ShowApprovalButtons();
+        ShowCancelButtons();
         popview.Visible = true;
         foreach (Control form in new Control[] { div_itmreqst, div_service, div_visitor, div_complaints, div_leavereq, div_gate_reqstn, panelrollnopop, div_event_app })
             form.Visible = false;

@@ -204,6 +204,8 @@ public partial class Request_Report : System.Web.UI.Page
         {
             List<string[]> columns = ReportColumns(kind);
             SheetView sheet = kind.Spread.Sheets[0];
+            sheet.RowCount = 0;
+            sheet.ColumnCount = 0;
             sheet.RowCount = dtreport.Rows.Count;
             sheet.ColumnCount = columns.Count + 3;
             sheet.ColumnHeader.Cells[0, 0].Text = "S.No";

@@ -78,7 +78,7 @@ public class DetailsTests
         Assert.Equal("Medical Leave", browser.Value("ddl_leave_type"));
         Assert.Equal(new[] { "10/11/2026", "11/11/2026", "12/11/2026" }, browser.Find("GV1").QuerySelectorAll("input[type=text]").Select(box => box.GetAttribute("value")));
         Assert.Equal(new[] { "11/11/2026", "Wed-4", "ST01", "Priya Raman", "Operating Systems", "", "Not Assigned", "" }, browser.Table("grid_altersub")[2]);
-        browser.Click(browser.Find("gridViewstaffleave").QuerySelector("a"));
+        browser.Click(browser.Find("gridViewstaffleave").QuerySelectorAll("a").First(link => link.TextContent == "Medical Leave"));
         Assert.Contains("Medical Leave", browser.Find("lbl_leavedetail").TextContent);
         Assert.Equal("Family function", browser.Table("gridView2")[1][5]);
         browser.Submit("btn_leavedisclose");

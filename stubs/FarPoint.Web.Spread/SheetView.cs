@@ -3,6 +3,7 @@
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Drawing;
+using System.Linq;
 using FarPoint.Web.Spread.Model;
 
 namespace FarPoint.Web.Spread
@@ -42,6 +43,12 @@ namespace FarPoint.Web.Spread
                     rows[row] = found = new Row();
                 return found;
             }
+        }
+
+        internal void Trim(int rowCount)
+        {
+            foreach (int row in rows.Keys.Where(row => row >= rowCount).ToList())
+                rows.Remove(row);
         }
 
         internal object SaveState()
@@ -87,8 +94,31 @@ namespace FarPoint.Web.Spread
 
         public string SheetName { get; set; }
         public Color SelectionBackColor { get; set; }
-        public int RowCount { get; set; }
-        public int ColumnCount { get; set; }
+        int rowCount, columnCount;
+
+        // Fewer rows or columns drop the cells, header cells and row colours beyond them.
+        public int RowCount
+        {
+            get { return rowCount; }
+            set
+            {
+                rowCount = value;
+                Cells.Trim(rowCount, columnCount);
+                Rows.Trim(rowCount);
+            }
+        }
+
+        public int ColumnCount
+        {
+            get { return columnCount; }
+            set
+            {
+                columnCount = value;
+                Cells.Trim(rowCount, columnCount);
+                ColumnHeader.Cells.Trim(int.MaxValue, columnCount);
+            }
+        }
+
         public int ActiveRow { get; set; }
         public int ActiveColumn { get; set; }
         public CellTable Cells { get; private set; }
@@ -103,8 +133,8 @@ namespace FarPoint.Web.Spread
         internal void LoadState(object savedState)
         {
             object[] state = (object[])savedState;
-            RowCount = (int)state[0];
-            ColumnCount = (int)state[1];
+            rowCount = (int)state[0];
+            columnCount = (int)state[1];
             ActiveRow = (int)state[2];
             ActiveColumn = (int)state[3];
             Cells.LoadState(state[4]);

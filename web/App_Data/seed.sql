@@ -163,6 +163,10 @@ insert into RQ_Requisition (RequisitionPK, RequestType, RequestCode, RequestDate
 insert into RQ_Requisition (RequisitionPK, RequestType, RequestCode, RequestDate, RequestTime, ReqAppNo, MemType, college_code, DeptCode, Remarks, ReqExpectedDate, ReqAppStatus, ReqApproveStage, CertificateName) values (40, 8, 'CER005', '2026-11-03', '13:00', '21CS001', 2, '13', 'D1', 'Certificate request 5', '2026-11-10', 4, 2, 'Course Completion');
 insert into RQ_AlterSchedule values (22, '2026-11-10', 'Tue-2', 'ST01', 'Priya Raman', 'Data Structures', 'ST04', 'Kavitha Nair', 'Data Structures');
 insert into RQ_AlterSchedule values (22, '2026-11-11', 'Wed-4', 'ST01', 'Priya Raman', 'Operating Systems', '', '', '');
+-- LEV006: Priya Raman's approved two-day leave, for a cancel request.
+insert into RQ_Requisition (RequisitionPK, RequestType, RequestCode, RequestDate, RequestTime, ReqAppNo, MemType, college_code, DeptCode, Remarks, ReqExpectedDate, ReqAppStatus, ReqApproveStage, LeaveFrom, LeaveTo, Leave, LeaveSession, LeaveMasterFK, GateReqReason) values (41, 5, 'LEV006', '2026-11-26', '10:00', 'ST01', 1, '13', 'D1', 'Leave request 6', '2026-12-03', 1, 2, '2026-12-03', '2026-12-04', 'Full Day', '', 1, 'Conference');
+insert into RQ_LeaveDays values (41, '2026-12-03', 1, 1);
+insert into RQ_LeaveDays values (41, '2026-12-04', 1, 1);
 -- hod and principal: the first and the last stage of every kind's approval.
 insert into usermaster values ('hod', 'Kavitha Nair', 'hod', 'C1', 'L1', 'Staff', 'ST04', 'F1', 'Request', 'Request Report', 'RR01', '0', '0', '13', 'R1', 'Q1', '1');
 insert into usermaster values ('principal', 'Ramesh Iyer', 'principal', 'C1', 'L1', 'Staff', 'ST05', 'F1', 'Request', 'Request Report', 'RR01', '0', '0', '13', 'R1', 'Q1', '1');

@@ -2,6 +2,7 @@
 // a sheet or of its header by row and column, and their view state.
 using System;
 using System.Collections.Generic;
+using System.Linq;
 
 namespace FarPoint.Web.Spread.Model
 {
@@ -19,6 +20,12 @@ namespace FarPoint.Web.Spread.Model
                     cells[place] = cell = new Cell();
                 return cell;
             }
+        }
+
+        internal void Trim(int rowCount, int columnCount)
+        {
+            foreach (Tuple<int, int> place in cells.Keys.Where(place => place.Item1 >= rowCount || place.Item2 >= columnCount).ToList())
+                cells.Remove(place);
         }
 
         // Each cell as row, column, text, value and cell type ("check", or a button's text and command).
