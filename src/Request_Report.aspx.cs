@@ -49,17 +49,17 @@ public partial class Request_Report : System.Web.UI.Page
             Response.Redirect("login.aspx");
         }
 
+        SessionCcode = Session["Ccode"].ToString();
+        SessionLcode = Session["Lcode"].ToString();
+        SessionUserType = Session["Install"].ToString();
+        SessionReqNo = Request.QueryString["ReqNo"];
+        Session_RequestedPlace = Session["RequestPlaceCode"].ToString();
+        SessionEpay = Session["EmployeeCode"].ToString();
+        SessionUserID = Session["UserID"].ToString();
+        Session_ReqFrmCode = Session["ReqFrmCode"].ToString();
+        Session_ReqFrmName = Session["ReqFrmName"].ToString();
         if (!IsPostBack)
         {
-            SessionCcode = Session["Ccode"].ToString();
-            SessionLcode = Session["Lcode"].ToString();
-            SessionUserType = Session["Install"].ToString();
-            SessionReqNo = Request.QueryString["ReqNo"];
-            Session_RequestedPlace = Session["RequestPlaceCode"].ToString();
-            SessionEpay = Session["EmployeeCode"].ToString();
-            SessionUserID = Session["UserID"].ToString();
-            Session_ReqFrmCode = Session["ReqFrmCode"].ToString();
-            Session_ReqFrmName = Session["ReqFrmName"].ToString();
 
 
             RequestCode = Request.QueryString["ReqCode"];
@@ -232,8 +232,8 @@ public partial class Request_Report : System.Web.UI.Page
                 for (int i = 0; i <= SelectdptGrid.Rows.Count - 1; i++)
                 {
                     dr = dt.NewRow();
-                    dr[0] = Convert.ToInt32(i);
-                    dr[1] = Request.QueryString["ReqCode"];
+                    dr[0] = Convert.ToInt32(i + 1);
+                    dr[1] = txt_reqno.Text;
                     dr[2] = RequestDt;
                     dr[3] = Special_Instruc;
                     dr[4] = RequestDocname;
@@ -252,6 +252,7 @@ public partial class Request_Report : System.Web.UI.Page
                 ds.Tables.Add(dt);
                 ds.Tables[0].TableName = "DataTable1";
             }
+            PrintOpenOrShown(dtOrgDT.Rows[0]);
         }
     }
 }

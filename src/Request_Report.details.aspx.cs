@@ -152,7 +152,7 @@ public partial class Request_Report : System.Web.UI.Page
         txt_visitoremail.Text = dr["VendorEmail"].ToString();
         txt_address.Text = dr["VendorAddress"].ToString();
         txt_visitorpurpose.Text = dr["Remarks"].ToString();
-        col.Visible = true;
+        col.Visible = btn_print.Visible = true;
         txt_visitdate.Text = ShowDate(dr["ReqExpectedDate"]);
         ShowTime(dr["VisitTime"], ddl_hrs, ddl_mins, ddl_ampm);
         DataTable meet = DetailRows("select MeetType,MeetValue from RQ_VisitorMeet where RequisitionFK=" + dr["RequisitionPK"]);

@@ -4,6 +4,7 @@ namespace FarPoint.Excel
 {
     public enum ExcelSaveFlags
     {
-        NoFlags
+        NoFlags,
+        SaveCustomColumnHeaders
     }
 }

@@ -2,12 +2,19 @@
 // that this project's page uses. The spread shows its active sheet as an HTML table, keeps its
 // cells in view state across postbacks, posts its check-box cells back, and raises ButtonCommand
 // for a button cell and CellClick for a click on another cell, with the active row and column set.
+// SaveExcel writes a real spreadsheet through the MiniExcel package.
 using System;
+using System.Collections.Generic;
 using System.Collections.Specialized;
+using System.Data;
+using System.IO;
+using System.Linq;
 using System.Drawing;
 using System.Web.UI;
 using System.Web.UI.WebControls;
+using FarPoint.Excel;
 using FarPoint.Web.Spread.Renderer;
+using MiniExcelLibs;
 
 namespace FarPoint.Web.Spread
 {
@@ -81,6 +88,26 @@ namespace FarPoint.Web.Spread
         internal string PostBackScript(string kind, int row, int column)
         {
             return Page.ClientScript.GetPostBackEventReference(this, kind + ":" + row + "," + column);
+        }
+
+        // Saves the active sheet as an xlsx spreadsheet, through MiniExcel: the text of its cells, with its
+        // column headers when the flags ask for them; check box and button columns are left out.
+        public void SaveExcel(Stream stream, ExcelSaveFlags flags)
+        {
+            SheetView sheet = ActiveSheetView;
+            DataTable table = new DataTable();
+            List<int> columns = new List<int>();
+            for (int column = 0; column < sheet.ColumnCount; column++)
+                if (sheet.RowCount == 0 || sheet.Cells[0, column].CellType == null)
+                {
+                    columns.Add(column);
+                    table.Columns.Add(sheet.ColumnHeader.Cells[0, column].Text ?? "Column" + column);
+                }
+            for (int row = 0; row < sheet.RowCount; row++)
+                table.Rows.Add(columns.Select(column => (object)sheet.Cells[row, column].Text).ToArray());
+            MemoryStream buffer = new MemoryStream();
+            MiniExcel.SaveAs(buffer, table, flags == ExcelSaveFlags.SaveCustomColumnHeaders, sheet.SheetName ?? "Sheet1", ExcelType.XLSX);
+            buffer.WriteTo(stream);
         }
 
         protected override object SaveViewState()

@@ -54,3 +54,7 @@ create table RQ_AlterSchedule (RequisitionFK int, Dummy0 varchar(10), Dummy varc
 create table LeaveMaster (LeaveMasterPK int primary key, LeaveName varchar(50));
 create table Registration (Roll_No varchar(20) primary key, Stud_Name varchar(100), Reg_No varchar(20), Roll_Admit varchar(20), Degree varchar(100), Branch varchar(100),
     Sections varchar(5), Batch_Year int, Current_Semester int, college_code varchar(20));
+-- The college heading of printed reports, and the indent of a request opened from another page.
+create table Company_Mst (Ccode varchar(20) primary key, CompName varchar(200), CompAddr1 varchar(200), CompAddr2 varchar(200), Cname varchar(50));
+create table IndentMaster (RequestNo varchar(20), RequestFrmCode varchar(20), RequestPlaceCode varchar(50), RequiredFor varchar(200), RequestDocume varchar(200),
+    ReqDate varchar(20), spl_inst varchar(200));

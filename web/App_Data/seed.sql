@@ -1,4 +1,5 @@
 -- The plainest data with which each job of the Request Report can be seen to work.
+insert into Company_Mst values ('C1', 'Sri Venkateswara College of Engineering', 'Pennalur, Sriperumbudur', 'Chennai 602117', 'SVCE');
 insert into collinfo values ('13', 'Sri Venkateswara College of Engineering', 'SVCE');
 insert into department values ('D1', 'Computer Science', '13');
 insert into department values ('D2', 'Mechanical', '13');
