@@ -33,7 +33,7 @@ public partial class Request_Report : System.Web.UI.Page
 
     protected void btn_dept_Click(object sender, EventArgs e)
     {
-
+        OpenDepartments(false);
     }
 
     public void display()

@@ -96,7 +96,7 @@ public partial class Request_Report : System.Web.UI.Page
         ShowApprovalButtons();
         ShowCancelButtons();
         popview.Visible = true;
-        foreach (Control form in new Control[] { div_itmreqst, div_service, div_visitor, div_complaints, div_leavereq, div_gate_reqstn, panelrollnopop, div_event_app })
+        foreach (Control form in new Control[] { div_itmreqst, div_service, div_visitor, div_complaints, div_leavereq, div_gate_reqstn, panelrollnopop, div_event_app, div_save })
             form.Visible = false;
         switch (Convert.ToInt32(dr["RequestType"]))
         {
@@ -114,6 +114,7 @@ public partial class Request_Report : System.Web.UI.Page
     void ShowItemRequest(DataRow dr)
     {
         div_itmreqst.Visible = true;
+        div_save.Visible = btn_reqclear.Visible = OpenRequestWaiting;
         txt_reqno.Text = dr["RequestCode"].ToString();
         txt_date.Text = ShowDate(dr["RequestDate"]);
         txt_exdate.Text = ShowDate(dr["ReqExpectedDate"]);
@@ -129,6 +130,7 @@ public partial class Request_Report : System.Web.UI.Page
     void ShowServiceRequest(DataRow dr)
     {
         div_service.Visible = true;
+        div_save.Visible = btn_reqclear.Visible = OpenRequestWaiting;
         txt_serreqno.Text = dr["RequestCode"].ToString();
         txt_serreqdate.Text = ShowDate(dr["RequestDate"]);
         txt_serexpdate.Text = ShowDate(dr["ReqExpectedDate"]);
@@ -212,7 +214,8 @@ public partial class Request_Report : System.Web.UI.Page
         BindGrid(grid_altersub, "select * from RQ_AlterSchedule where RequisitionFK=" + pk + " order by Dummy0");
         foreach (GridViewRow row in grid_altersub.Rows)
             ((Label)row.FindControl("txtday0")).Text = ShowDate(((Label)row.FindControl("txtday0")).Text);
-        div_altersub.Visible = grid_altersub.Rows.Count > 0;
+        div_altersub.Visible = false;
+        batchbtn.Visible = grid_altersub.Rows.Count > 0;
         Label5.Text = dr["ReqAppStaffAppNo"].ToString();
         div5.Visible = Label5.Text != "";
         sp_appstaf.Visible = true;
@@ -239,6 +242,7 @@ public partial class Request_Report : System.Web.UI.Page
     void ShowGatePass(DataRow dr)
     {
         div_gate_reqstn.Visible = panelrollnopop.Visible = paneladd.Visible = true;
+        btnnew.Visible = OpenRequestWaiting;
         bool student = Convert.ToInt32(dr["MemType"]) == 2;
         div_gatestudview.Visible = divright.Visible = student;
         div_gatestaffview.Visible = div4.Visible = !student;
@@ -395,16 +399,19 @@ public partial class Request_Report : System.Web.UI.Page
         ShowStage(e, "lblstage");
     }
 
-    // An item row's quantity and costs can be typed only while the request waits.
+    // An item row's quantity and costs can be typed, and the row removed, only while the request waits.
     protected void typegrid_OnRowDataBound(object sender, GridViewRowEventArgs e)
     {
         if (e.Row.RowType == DataControlRowType.DataRow)
+        {
             foreach (string box in new[] { "txt_quantity", "txt_SuggestedCost", "txt_Cost" })
                 ((TextBox)e.Row.FindControl(box)).ReadOnly = !OpenRequestWaiting;
+            AddRemoveLink(SelectdptGrid, e);
+        }
     }
 
-    // A service row's location and suggested vendor, chosen in its lists, which can be changed only
-    // while the request waits.
+    // A service row's location and suggested vendor, chosen in its lists, which can be changed, and the
+    // row removed, only while the request waits.
     protected void sertypegrid_OnRowDataBound(object sender, GridViewRowEventArgs e)
     {
         if (e.Row.RowType != DataControlRowType.DataRow)
@@ -413,8 +420,13 @@ public partial class Request_Report : System.Web.UI.Page
         DropDownList location = (DropDownList)e.Row.FindControl("gridddl_loc");
         location.SelectedValue = location.Items.FindByText(row["Location"].ToString()) == null ? location.SelectedValue : location.Items.FindByText(row["Location"].ToString()).Value;
         DropDownList vendor = (DropDownList)e.Row.FindControl("gridddl_sugvendor");
-        vendor.Items.Add(row["VendorName"].ToString());
+        vendor.DataSource = DetailRows("select VendorCompName from CO_VendorMaster order by VendorCompName");
+        vendor.DataTextField = vendor.DataValueField = "VendorCompName";
+        vendor.DataBind();
+        if (vendor.Items.FindByValue(row["VendorName"].ToString()) != null)
+            vendor.SelectedValue = row["VendorName"].ToString();
         location.Enabled = vendor.Enabled = OpenRequestWaiting;
+        AddRemoveLink(Sergrid, e);
     }
 
     // The leave's day rows: which half days are taken.

@@ -55,10 +55,13 @@ public partial class Request_Report : System.Web.UI.Page
         imgdiv2.Visible = false;
     }
 
-    // The staff of the chosen department and staff type, in the staff popup's spread.
+    // The staff of the chosen department and staff type, in the staff popup's spread, narrowed by the
+    // name or code searched.
     public void binditemdetail()
     {
         string query = "select staff_code,staff_name from staffmaster where dept_code='" + SqlValue(ddldepratstaff.SelectedValue) + "' and staffcategory='" + SqlValue(ddl_stftype.SelectedValue) + "'";
+        if (txt_search.Text.Trim() != "")
+            query += " and " + (ddlstaff.SelectedValue == "1" ? "staff_code" : "staff_name") + " like '" + SqlValue(txt_search.Text.Trim()) + "%'";
         DataTable dtstaff = dacces.select_method_wo_parameter(query, "Text").Tables[0];
         FarPoint.Web.Spread.SheetView sheet = fsstaff.Sheets[0];
         sheet.ColumnCount = 2;

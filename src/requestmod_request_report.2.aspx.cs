@@ -222,6 +222,7 @@ public partial class Request_Report : System.Web.UI.Page
     protected void btn_itemsave4_Click(object sender, EventArgs e)
     {
         Label20.Visible = true;
+        AddChosenItems();
     }
 
 

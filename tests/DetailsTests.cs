@@ -77,7 +77,6 @@ public class DetailsTests
         Assert.Equal("Family function", browser.Value("txtleavereason"));
         Assert.Equal("Medical Leave", browser.Value("ddl_leave_type"));
         Assert.Equal(new[] { "10/11/2026", "11/11/2026", "12/11/2026" }, browser.Find("GV1").QuerySelectorAll("input[type=text]").Select(box => box.GetAttribute("value")));
-        Assert.Equal(new[] { "11/11/2026", "Wed-4", "ST01", "Priya Raman", "Operating Systems", "", "Not Assigned", "" }, browser.Table("grid_altersub")[2]);
         browser.Click(browser.Find("gridViewstaffleave").QuerySelectorAll("a").First(link => link.TextContent == "Medical Leave"));
         Assert.Contains("Medical Leave", browser.Find("lbl_leavedetail").TextContent);
         Assert.Equal("Family function", browser.Table("gridView2")[1][5]);
@@ -139,5 +138,38 @@ public class DetailsTests
         var browser = Open("imgbtn_all", "Fpspread9", "LEV002");
         Assert.NotNull(browser.Find("div_leavereq"));
         Assert.Null(browser.Find("div_itmreqst"));
+    }
+
+    [Fact]
+    public void StaffPopupPicksTheGatePassRequestStaff()
+    {
+        var browser = Open("imgbtn_gatepass", "Fpspread6", "GAT001");
+        browser.Submit("btnstaff");
+        Assert.Equal(new[] { "Priya Raman", "Kavitha Nair" }, browser.Table("fsstaff").Skip(1).Select(row => row[1]));
+        browser.Change("txt_search", ("txt_search", "Kav"));
+        Assert.Equal(new[] { "Kavitha Nair" }, browser.Table("fsstaff").Skip(1).Select(row => row[1]));
+        browser.Click(browser.Find("fsstaff").QuerySelectorAll("td")[1]);
+        browser.Submit("btnstaffadd");
+        Assert.Null(browser.Find("Div22"));
+        Assert.Equal("Kavitha Nair", browser.Value("txtissueper"));
+    }
+
+    [Fact]
+    public void AlternateScheduleShowsTheLeavesAlternateStaff()
+    {
+        var browser = Open("imgbtn_leave", "Fpspread5", "LEV002");
+        Assert.Null(browser.Find("div_altersub"));
+        browser.Submit("batchbtn");
+        Assert.Equal(new[] { "11/11/2026", "Wed-4", "ST01", "Priya Raman", "Operating Systems", "", "Not Assigned", "" }, browser.Table("grid_altersub")[2]);
+    }
+
+    [Fact]
+    public void ItemsPopupSearchBoxesOfferTheirValues()
+    {
+        var browser = Open("imgbtn_item", "Fpspread1", "ITM002");
+        browser.Submit("btn_additem");
+        Assert.Contains("Stapler", browser.Find("AutoCompleteExtender6_list").Children.Select(option => option.GetAttribute("value")));
+        Assert.Contains("I05", browser.Find("AutoCompleteExtender99_list").Children.Select(option => option.GetAttribute("value")));
+        Assert.Contains("Electrical", browser.Find("AutoCompleteExtender77_list").Children.Select(option => option.GetAttribute("value")));
     }
 }

@@ -35,7 +35,9 @@ create table RQ_Requisition (RequisitionPK int primary key, RequestType int, Req
     EventBatch varchar(10), EventStaff varchar(200), EventInstitution varchar(200), EventOrganizer varchar(200));
 create table RQ_RequisitionDet (RequisitionFK int, ItemCode varchar(20), ReqQty decimal(10,2), SuggestedCost decimal(10,2), Cost decimal(10,2),
     ApprovedQty decimal(10,2), Location varchar(20), VendorName varchar(100));
-create table Item_Master (ItemCode varchar(20) primary key, ItemName varchar(100), ItemUnit varchar(20), ItemHeaderCode varchar(20), hcflag int);
+create table Item_Master (ItemCode varchar(20) primary key, ItemName varchar(100), ItemUnit varchar(20), ItemHeaderCode varchar(20), hcflag int,
+    ItemSubHeaderName varchar(100));
+create table CO_VendorMaster (VendorCode varchar(20) primary key, VendorCompName varchar(100));
 create table ItemHeader_Master (ItemHeader_Code varchar(20) primary key, ItemHeader_Name varchar(100));
 -- The approval hierarchy: who approves each kind of request at each stage.
 create table RQ_RequestHierarchy (RequestType int, ReqApproveStage int, ReqAppStaffCode varchar(20));

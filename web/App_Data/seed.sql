@@ -34,10 +34,13 @@ insert into LeaveMaster values (2, 'Medical Leave');
 insert into department values ('D3', 'Civil', '13');
 insert into ItemHeader_Master values ('H01', 'Stationery');
 insert into ItemHeader_Master values ('H02', 'Electrical');
-insert into Item_Master values ('I01', 'A4 Paper Ream', 'Nos', 'H01', 0);
-insert into Item_Master values ('I02', 'Whiteboard Marker', 'Box', 'H01', 0);
-insert into Item_Master values ('I03', 'LED Tube Light', 'Nos', 'H02', 0);
-insert into Item_Master values ('I04', 'Extension Cord', 'Nos', 'H02', 0);
+insert into Item_Master values ('I01', 'A4 Paper Ream', 'Nos', 'H01', 0, 'Paper');
+insert into Item_Master values ('I02', 'Whiteboard Marker', 'Box', 'H01', 0, 'Markers');
+insert into Item_Master values ('I05', 'Stapler', 'Nos', 'H01', 0, 'Desk Tools');
+insert into Item_Master values ('I03', 'LED Tube Light', 'Nos', 'H02', 0, 'Lighting');
+insert into Item_Master values ('I04', 'Extension Cord', 'Nos', 'H02', 0, 'Wiring');
+insert into CO_VendorMaster values ('V01', 'Bright Electricals');
+insert into CO_VendorMaster values ('V02', 'City Hardware');
 insert into TextValTable values (1, 'VDesg', 'Manager', '13');
 insert into TextValTable values (2, 'VDesg', 'Sales Executive', '13');
 insert into TextValTable values (3, 'VDept', 'Sales', '13');
@@ -168,6 +171,12 @@ insert into RQ_AlterSchedule values (22, '2026-11-11', 'Wed-4', 'ST01', 'Priya R
 insert into RQ_Requisition (RequisitionPK, RequestType, RequestCode, RequestDate, RequestTime, ReqAppNo, MemType, college_code, DeptCode, Remarks, ReqExpectedDate, ReqAppStatus, ReqApproveStage, LeaveFrom, LeaveTo, Leave, LeaveSession, LeaveMasterFK, GateReqReason) values (41, 5, 'LEV006', '2026-11-26', '10:00', 'ST01', 1, '13', 'D1', 'Leave request 6', '2026-12-03', 1, 2, '2026-12-03', '2026-12-04', 'Full Day', '', 1, 'Conference');
 insert into RQ_LeaveDays values (41, '2026-12-03', 1, 1);
 insert into RQ_LeaveDays values (41, '2026-12-04', 1, 1);
+-- ITM006 and SER006: waiting requests of October, for changes in their forms.
+insert into RQ_Requisition (RequisitionPK, RequestType, RequestCode, RequestDate, RequestTime, ReqAppNo, MemType, college_code, DeptCode, Remarks, ReqExpectedDate, ReqAppStatus, ReqApproveStage) values (42, 1, 'ITM006', '2026-10-20', '10:00', 'ST01', 1, '13', 'D1', 'Item request 6', '2026-10-27', 0, 0);
+insert into RQ_RequisitionDet values (42, 'I01', 2, 250, 500, null, null, null);
+insert into RQ_RequisitionDet values (42, 'I03', 1, 180, 180, null, null, null);
+insert into RQ_Requisition (RequisitionPK, RequestType, RequestCode, RequestDate, RequestTime, ReqAppNo, MemType, college_code, DeptCode, Remarks, ReqExpectedDate, ReqAppStatus, ReqApproveStage) values (43, 2, 'SER006', '2026-10-21', '10:00', 'ST01', 1, '13', 'D1', 'Service request 6', '2026-10-28', 0, 0);
+insert into RQ_RequisitionDet values (43, 'I03', 3, null, null, null, 'Outdoor', 'City Hardware');
 -- hod and principal: the first and the last stage of every kind's approval.
 insert into usermaster values ('hod', 'Kavitha Nair', 'hod', 'C1', 'L1', 'Staff', 'ST04', 'F1', 'Request', 'Request Report', 'RR01', '0', '0', '13', 'R1', 'Q1', '1');
 insert into usermaster values ('principal', 'Ramesh Iyer', 'principal', 'C1', 'L1', 'Staff', 'ST05', 'F1', 'Request', 'Request Report', 'RR01', '0', '0', '13', 'R1', 'Q1', '1');

@@ -1,0 +1,82 @@
+using System.Linq;
+using Xunit;
+
+// Changing a waiting item or service request in its form: items, departments, saving.
+[Collection("changes")]
+public class EditItemsTests
+{
+    readonly ChangingSite site;
+
+    public EditItemsTests(ChangingSite site)
+    {
+        this.site = site;
+    }
+
+    // The October requests that these tests change.
+    Browser Open(string tab, string spread, string code)
+    {
+        var browser = new Browser(site).SignIn("staff1", "staff1").ShowReport();
+        browser.Change("txt_fromdate", ("txt_fromdate", "01/10/2026"));
+        return browser.OpenRequest(tab, spread, code);
+    }
+
+    // Ticks the found item of that name in the items popup, as a field to type.
+    static (string, string) TickItem(Browser browser, string name)
+    {
+        string label = browser.Find("gvdatass").QuerySelectorAll("span").First(span => span.TextContent == name).Id;
+        return (browser.Find("gvdatass").QuerySelector("input[id$='CheckBox2_" + label.Split('_').Last() + "']").GetAttribute("name"), "on");
+    }
+
+    [Fact]
+    public void ItemsPopupNarrowsItsListsAndAddsTheTickedItems()
+    {
+        var browser = Open("imgbtn_item", "Fpspread1", "ITM006");
+        var items = browser.Table("SelectdptGrid").Skip(1).Select(row => row[3]).ToList();
+        browser.Submit("btn_additem");
+        Assert.Equal("Item Header(2)", browser.Value("txt_itemheader3"));
+        var electrical = browser.Find("cbl_itemheader3").QuerySelectorAll("input").First(box => box.GetAttribute("value") == "H02").Id;
+        browser.Change(electrical, (electrical, null));
+        Assert.Equal("Sub Header(3)", browser.Value("txt_subheadername"));
+        Assert.Equal("Item(3)", browser.Value("txt_itemname3"));
+        browser.Submit("btn_go3");
+        Assert.Equal(new[] { "A4 Paper Ream", "Stapler", "Whiteboard Marker" }, browser.Find("gvdatass").QuerySelectorAll("span[id*=lbl_itemname]").Select(span => span.TextContent));
+        browser.Submit("btn_itemsave4", TickItem(browser, "Stapler"));
+        Assert.Null(browser.Find("Div1"));
+        Assert.Equal(items.Append("Stapler"), browser.Table("SelectdptGrid").Skip(1).Select(row => row[3]));
+    }
+
+    [Fact]
+    public void RowsAreRemovedTypedAndSavedWithTheChosenDepartment()
+    {
+        var browser = Open("imgbtn_item", "Fpspread1", "ITM006");
+        browser.Click(browser.Find("SelectdptGrid").QuerySelectorAll("a")[1]);
+        Assert.Equal(2, browser.Table("SelectdptGrid").Count);
+        browser.Submit("btn_dept");
+        var mechanical = browser.Find("dptgrid").QuerySelectorAll("tr").First(row => row.TextContent.Contains("Mechanical")).QuerySelector("input[type=checkbox]").GetAttribute("name");
+        browser.Submit("btndeptsave", (mechanical, "on"));
+        Assert.Equal("Mechanical", browser.Value("txt_dept"));
+        var quantity = browser.Find("SelectdptGrid").QuerySelector("input[id*=txt_quantity]").GetAttribute("name");
+        browser.Submit("btn_reqsave", (quantity, "7"));
+        Assert.Equal("Saved Successfully", browser.Find("lbl_alert").TextContent);
+        browser.Submit("btn_errorclose");
+        browser.Submit("btn_reqclear", (quantity, "9"));
+        Assert.Equal("7", browser.Find("SelectdptGrid").QuerySelector("input[id*=txt_quantity]").GetAttribute("value").Split('.')[0]);
+        Assert.Equal("Mechanical", browser.Value("txt_dept"));
+        Assert.Equal(2, browser.Table("SelectdptGrid").Count);
+    }
+
+    [Fact]
+    public void ServiceFormAddsAnItemRowWithItsListsAndRemovesARow()
+    {
+        var browser = Open("imgbtn_service", "Fpspread2", "SER006");
+        browser.Submit("btn_seradditem");
+        browser.Change("ddl_type", ("ddl_type", "0"));
+        browser.Submit("btn_go3", ("txt_searchby", "Ext"));
+        browser.Submit("btn_itemsave4", TickItem(browser, "Extension Cord"));
+        var rows = browser.Find("Sergrid").QuerySelectorAll("tr").Skip(1).ToList();
+        Assert.Equal(new[] { "LED Tube Light", "Extension Cord" }, rows.Select(row => row.QuerySelector("span[id*=lbl_seritemname]").TextContent));
+        Assert.Equal(new[] { "Bright Electricals", "City Hardware" }, rows[1].QuerySelector("select[id*=gridddl_sugvendor]").Children.Select(option => option.TextContent));
+        browser.Click(rows[0].QuerySelector("a"));
+        Assert.Equal(new[] { "Extension Cord" }, browser.Find("Sergrid").QuerySelectorAll("span[id*=lbl_seritemname]").Select(span => span.TextContent));
+    }
+}
