@@ -60,17 +60,18 @@ public partial class Request_Report : System.Web.UI.Page
     }
 
     // The open form's request approved or rejected; the form closes and the list shows the new state.
-    void ApproveOpenRequest(bool approve, string remark)
+    bool ApproveOpenRequest(bool approve, string remark)
     {
         string refused = ApproveRequest(OpenRequestPK, approve, remark);
         if (refused != null)
         {
             ShowAlert(refused);
-            return;
+            return false;
         }
         popview.Visible = div_CertificatePop.Visible = false;
         BindReport();
         ShowAlert(approve ? "Approved Successfully" : "Rejected Successfully");
+        return true;
     }
 
     // The open form's approve and reject buttons, while its request waits.
@@ -120,9 +121,11 @@ public partial class Request_Report : System.Web.UI.Page
         ApproveOpenRequest(false, null);
     }
 
+    // The visitor form's approval stores whom the visitor meets.
     protected void btn_visit_save_Click(object sender, EventArgs e)
     {
-        ApproveOpenRequest(true, null);
+        if (ApproveOpenRequest(true, null))
+            SaveVisitorMeet(OpenRequestPK);
     }
 
     protected void btn_visit_reject_Click(object sender, EventArgs e)

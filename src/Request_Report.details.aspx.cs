@@ -176,6 +176,10 @@ public partial class Request_Report : System.Web.UI.Page
         txt_compreqdate.Text = ShowDate(dr["RequestDate"]);
         txtComplaintsDetails.Text = dr["ReqComplaints"].ToString();
         txtComplaintSuggession.Text = dr["ReqSuggestions"].ToString();
+        BindTextVal(ddl_complaints, "Compl", dr["ReqComplaintSub"]);
+        BindTextVal(ddl_suggestions, "Sugg", null);
+        foreach (Control control in new Control[] { ddl_complaints, btn_compplus, btn_compminus, ddl_suggestions, btn_sugplus, btn_sugminus })
+            control.Visible = true;
         txt_regards.Text = dr["ReqRegards"].ToString();
     }
 
