@@ -140,11 +140,9 @@ public partial class Request_Report : System.Web.UI.Page
             + " from RQ_RequisitionDet d left join Item_Master i on i.ItemCode=d.ItemCode where d.RequisitionFK=" + dr["RequisitionPK"]);
     }
 
-    void ShowVisitorRequest(DataRow dr)
+    // The visitor's company, person and contact details.
+    void ShowVisitor(DataRow dr)
     {
-        div_visitor.Visible = true;
-        txt_visitorreqno.Text = dr["RequestCode"].ToString();
-        txt_visitorreqdate.Text = ShowDate(dr["RequestDate"]);
         txt_cname.Text = dr["VendorCompName"].ToString();
         txt_name.Text = dr["VenContactName"].ToString();
         BindTextVal(ddl_designation, "VDesg", dr["VenContactDesig"]);
@@ -153,6 +151,14 @@ public partial class Request_Report : System.Web.UI.Page
         txt_visitormob.Text = dr["VendorMobileNo"].ToString();
         txt_visitoremail.Text = dr["VendorEmail"].ToString();
         txt_address.Text = dr["VendorAddress"].ToString();
+    }
+
+    void ShowVisitorRequest(DataRow dr)
+    {
+        div_visitor.Visible = true;
+        txt_visitorreqno.Text = dr["RequestCode"].ToString();
+        txt_visitorreqdate.Text = ShowDate(dr["RequestDate"]);
+        ShowVisitor(dr);
         txt_visitorpurpose.Text = dr["Remarks"].ToString();
         col.Visible = btn_print.Visible = true;
         txt_visitdate.Text = ShowDate(dr["ReqExpectedDate"]);

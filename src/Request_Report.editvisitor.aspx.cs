@@ -195,15 +195,7 @@ public partial class Request_Report : System.Web.UI.Page
         DataTable visitors = DetailRows("select * from RQ_Requisition where RequestType=3 and " + column + "='" + SqlValue(box.Text.Trim()) + "' order by RequisitionPK desc");
         if (visitors.Rows.Count == 0)
             return;
-        DataRow dr = visitors.Rows[0];
-        txt_cname.Text = dr["VendorCompName"].ToString();
-        txt_name.Text = dr["VenContactName"].ToString();
-        BindTextVal(ddl_designation, "VDesg", dr["VenContactDesig"]);
-        BindTextVal(ddl_department, "VDept", dr["VenContactDept"]);
-        txt_visitorph.Text = dr["VendorPhoneNo"].ToString();
-        txt_visitormob.Text = dr["VendorMobileNo"].ToString();
-        txt_visitoremail.Text = dr["VendorEmail"].ToString();
-        txt_address.Text = dr["VendorAddress"].ToString();
+        ShowVisitor(visitors.Rows[0]);
     }
 
     protected void txt_cname_TextChanged(object sender, EventArgs e)
