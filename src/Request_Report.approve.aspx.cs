@@ -100,10 +100,10 @@ public partial class Request_Report : System.Web.UI.Page
     // The item form's approval stores the approved quantities typed in its grid.
     protected void btn_itm_save_Click(object sender, EventArgs e)
     {
-        foreach (GridViewRow row in SelectdptGrid.Rows)
-            da.update_method_wo_parameter("update RQ_RequisitionDet set ApprovedQty='" + SqlValue(((TextBox)row.FindControl("txt_quantity")).Text)
-                + "' where RequisitionFK=" + OpenRequestPK + " and ItemCode='" + SqlValue(((Label)row.FindControl("lbl_itemcode")).Text) + "'", "Text");
-        ApproveOpenRequest(true, null);
+        if (ApproveOpenRequest(true, null))
+            foreach (GridViewRow row in SelectdptGrid.Rows)
+                da.update_method_wo_parameter("update RQ_RequisitionDet set ApprovedQty='" + SqlValue(((TextBox)row.FindControl("txt_quantity")).Text)
+                    + "' where RequisitionFK=" + OpenRequestPK + " and ItemCode='" + SqlValue(((Label)row.FindControl("lbl_itemcode")).Text) + "'", "Text");
     }
 
     protected void btn_item_reject_Click(object sender, EventArgs e)

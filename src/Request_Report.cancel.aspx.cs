@@ -86,14 +86,20 @@ public partial class Request_Report : System.Web.UI.Page
     }
 
     // Selected Date Request Cancel: the half days unticked in the leave's day grid are cancelled; the
-    // leave keeps its other days, and is cancelled when none is left.
+    // leave keeps its other days, and is cancelled when none is left. With none unticked, it says so.
     protected void btnselecteddatecancel_Click(object sender, EventArgs e)
     {
-        string leave = " where RequisitionFK=" + OpenRequestPK;
+        string leave = " where RequisitionFK=" + OpenRequestPK, taken = "select sum(Morning+Evening) from RQ_LeaveDays" + leave;
+        string before = da.GetFunction(taken);
         foreach (GridViewRow row in GV1.Rows)
             da.update_method_wo_parameter("update RQ_LeaveDays set Morning=" + (((CheckBox)row.FindControl("chk_mrng")).Checked ? "Morning" : "0")
                 + ",Evening=" + (((CheckBox)row.FindControl("chk_evng")).Checked ? "Evening" : "0") + leave
                 + " and LeaveDate='" + DateTime.ParseExact(((TextBox)row.FindControl("txtdate")).Text, "dd/MM/yyyy", CultureInfo.InvariantCulture).ToString("yyyy-MM-dd") + "'", "Text");
+        if (da.GetFunction(taken) == before)
+        {
+            ShowAlert("Please untick the dates to cancel");
+            return;
+        }
         da.update_method_wo_parameter("delete from RQ_LeaveDays" + leave + " and Morning=0 and Evening=0", "Text");
         if (da.GetFunction("select count(*) from RQ_LeaveDays" + leave) == "0")
             SetRequestState(OpenRequestPK, 3);

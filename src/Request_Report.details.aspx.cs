@@ -96,6 +96,7 @@ public partial class Request_Report : System.Web.UI.Page
         ShowApprovalButtons();
         ShowCancelButtons();
         popview.Visible = true;
+        div_CertificatePop.Visible = divleavedis.Visible = false;
         foreach (Control form in new Control[] { div_itmreqst, div_service, div_visitor, div_complaints, div_leavereq, div_gate_reqstn, panelrollnopop, div_event_app, div_save })
             form.Visible = false;
         switch (Convert.ToInt32(dr["RequestType"]))
@@ -212,7 +213,11 @@ public partial class Request_Report : System.Web.UI.Page
         rdlist1.Checked = halfday;
         lbl_sess.Visible = ddl_sess.Visible = halfday;
         if (halfday)
+        {
             ddl_sess.SelectedValue = dr["LeaveSession"].ToString();
+            // Their builders hide them with display:none, for the page's script to show.
+            lbl_sess.Style["display"] = ddl_sess.Style["display"] = "block";
+        }
         txt_frm.Text = ShowDate(dr["LeaveFrom"]);
         txt_to.Text = ShowDate(dr["LeaveTo"]);
         txtleavereason.Text = dr["GateReqReason"].ToString();
@@ -227,6 +232,7 @@ public partial class Request_Report : System.Web.UI.Page
         div_altersub.Visible = false;
         batchbtn.Visible = grid_altersub.Rows.Count > 0;
         Label5.Text = dr["ReqAppStaffAppNo"].ToString();
+        txt_reasonchng.Text = "";
         div5.Visible = Label5.Text != "";
         sp_appstaf.Visible = true;
         BindApprovalStaff(grid_approvalstaff, 5);
@@ -389,13 +395,14 @@ public partial class Request_Report : System.Web.UI.Page
         OpenFromSpread(fp_certificate);
     }
 
-    // The approval staff grids: the stage, and whether it has approved the open request.
+    // The approval staff grids: the stage, and whether it has approved the open request (a rejection
+    // stores the rejecting stage, which has not approved it).
     void ShowStage(GridViewRowEventArgs e, string label)
     {
         if (e.Row.RowType != DataControlRowType.DataRow)
             return;
         Label stage = (Label)e.Row.FindControl(label);
-        int approved = Convert.ToInt32(da.GetFunction("select ReqApproveStage from RQ_Requisition where RequisitionPK=" + OpenRequestPK));
+        int approved = Convert.ToInt32(da.GetFunction("select ReqApproveStage from RQ_Requisition where RequisitionPK=" + OpenRequestPK)) - (OpenRequestState == 2 ? 1 : 0);
         stage.Text = "Stage " + stage.Text + (int.Parse(stage.Text) <= approved ? " (Approved)" : "");
     }
 

@@ -78,6 +78,7 @@ public partial class Request_Report : System.Web.UI.Page
         div2.Visible = lbl_error3.Visible = false;
         BindChoices(cbl_itemheader3, cb_itemheader3, txt_itemheader3, "Item Header", "select ItemHeader_Code as Code,ItemHeader_Name as Name from ItemHeader_Master order by ItemHeader_Name");
         BindSubHeaders();
+        ddl_type_SelectedIndexChanged(ddl_type, EventArgs.Empty);
     }
 
     protected void btn_additem_Click(object sender, EventArgs e)

@@ -22,7 +22,7 @@ public partial class Request_Report : System.Web.UI.Page
 
     protected void btn_exitpop_Click(object sender, EventArgs e)
     {
-        popview.Visible = false;
+        popview.Visible = div_CertificatePop.Visible = divleavedis.Visible = false;
     }
 
     protected void btn_popcertificateclose_Click(object sender, ImageClickEventArgs e)

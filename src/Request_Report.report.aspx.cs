@@ -296,6 +296,8 @@ public partial class Request_Report : System.Web.UI.Page
     // the search boxes are shown or hidden.
     protected void imgbtn_search_Click(object sender, ImageClickEventArgs e)
     {
+        // Mono's Style keeps the builder's display when the view state loads: read it again from the attribute.
+        popwindow1.Style.Value = popwindow1.Attributes["style"];
         for (int i = 1; i < ReportKinds.Length; i++)
             if (ReportKinds[i].Search != null && ReportKinds[i].Search.Text.Trim() != "")
             {
@@ -564,11 +566,12 @@ public partial class Request_Report : System.Web.UI.Page
         RemoveAllColumns(7);
     }
 
-    // The item list's selected request, the one whose form was opened, stands out in the selection colour.
+    // The item list's selected request, the one whose form was opened, stands out in the selection colour,
+    // where the sheet has one; else it keeps its state's colour.
     protected void FpSpread1_SelectedIndexChanged(object sender, EventArgs e)
     {
         SheetView sheet = Fpspread1.Sheets[0];
-        if (popview.Visible && sheet.ActiveRow < sheet.RowCount)
+        if (popview.Visible && sheet.ActiveRow < sheet.RowCount && !sheet.SelectionBackColor.IsEmpty)
             sheet.Rows[sheet.ActiveRow].BackColor = sheet.SelectionBackColor;
     }
 

@@ -60,7 +60,10 @@ public class ApproveTests
     [Fact]
     public void RejectionFromTheLeaveFormStoresItsRemark()
     {
-        var hod = Report("hod").OpenRequest("imgbtn_leave", "Fpspread5", "LEV001");
+        var hod = Report("hod").OpenRequest("imgbtn_leave", "Fpspread5", "LEV007");
+        hod.Submit("btn_exitpop", ("txt_reasonchng", "Typed for another leave"));
+        hod.OpenRequest("imgbtn_leave", "Fpspread5", "LEV001");
+        Assert.Null(hod.Value("txt_reasonchng"));
         hod.Submit("Btn_Cancel", ("txt_reasonchng", "Staff shortage"));
         Assert.Equal("Rejected Successfully", hod.Find("lbl_alert").TextContent);
         Assert.Null(hod.Find("popview"));
@@ -73,8 +76,12 @@ public class ApproveTests
     [Fact]
     public void ItemFormApprovalStoresTheApprovedQuantities()
     {
+        var staff = Report("staff1").OpenRequest("imgbtn_item", "Fpspread1", "ITM001");
+        var quantity = staff.Find("SelectdptGrid").QuerySelector("input[id*=txt_quantity]").GetAttribute("name");
+        staff.Submit("btn_itm_save", (quantity, "99"));
+        Assert.Equal("ITM001: you are not the approver of stage 1", staff.Find("lbl_alert").TextContent);
         var hod = Report("hod").OpenRequest("imgbtn_item", "Fpspread1", "ITM001");
-        var quantity = hod.Find("SelectdptGrid").QuerySelector("input[id*=txt_quantity]").GetAttribute("name");
+        Assert.Equal("5", hod.Find("SelectdptGrid").QuerySelector("input[id*=txt_quantity]").GetAttribute("value").Split('.')[0]);
         hod.Submit("btn_itm_save", (quantity, "3"));
         var principal = Report("principal").OpenRequest("imgbtn_item", "Fpspread1", "ITM001");
         Assert.Equal("3", principal.Find("SelectdptGrid").QuerySelector("input[id*=txt_quantity]").GetAttribute("value").Split('.')[0]);

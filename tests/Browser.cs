@@ -8,8 +8,8 @@ using AngleSharp.Html.Dom;
 using AngleSharp.Html.Parser;
 
 // A user's browser: keeps its cookies, and posts a page's own form back as the browser would
-// (hidden fields, text boxes, ticked boxes, chosen options, and the button pressed or the control
-// whose change posts back).
+// (hidden fields, text boxes and areas, ticked boxes, chosen options, and the button pressed or the
+// control whose change posts back).
 public class Browser
 {
     readonly HttpClient client;
@@ -67,6 +67,9 @@ public class Browser
         foreach (var input in form.Elements.OfType<IHtmlInputElement>())
             if (input.Name != null && (input.Type is "hidden" or "text" or "password" || (input.Type is "checkbox" or "radio" && input.IsChecked)))
                 fields.Add(new(input.Name, input.Type is "checkbox" or "radio" ? input.GetAttribute("value") ?? "on" : input.Value));
+        foreach (var area in form.Elements.OfType<IHtmlTextAreaElement>())
+            if (area.Name != null && !area.IsDisabled)
+                fields.Add(new(area.Name, area.Value));
         foreach (var select in form.Elements.OfType<IHtmlSelectElement>())
             if (select.Name != null && select.SelectedOptions.Length > 0)
                 fields.Add(new(select.Name, select.SelectedOptions[0].Value));

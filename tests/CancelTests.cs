@@ -61,6 +61,9 @@ public class CancelTests
     public void SelectedDatesOfALeaveAreCancelledAndTheRestStands()
     {
         var staff = Report("staff1").OpenRequest("imgbtn_leave", "Fpspread5", "LEV002");
+        staff.Submit("btnpartcancel");
+        Assert.Equal("Please untick the dates to cancel", staff.Find("lbl_alert").TextContent);
+        Assert.Equal(3, staff.Find("GV1").QuerySelectorAll("input[type=text]").Length);
         var day = staff.Find("GV1").QuerySelectorAll("tr")[2];
         staff.Submit("btnpartcancel", (day.QuerySelector("input[id*=chk_mrng]").GetAttribute("name"), null), (day.QuerySelector("input[id*=chk_evng]").GetAttribute("name"), null));
         Assert.Equal(new[] { "10/11/2026", "12/11/2026" }, staff.Find("GV1").QuerySelectorAll("input[type=text]").Select(box => box.GetAttribute("value")));

@@ -31,6 +31,9 @@ public class DetailsTests
         var staff = browser.Table("grid_Item_approvalstaff");
         Assert.Equal(new[] { "1", "ST04", "Kavitha Nair", "Computer Science and Engineering", "Head of Department", "Stage 1 (Approved)" }, staff[1]);
         Assert.Equal("Stage 2 (Approved)", staff[2][5]);
+        Assert.Contains("#A4F9C9", browser.Find("Fpspread1").QuerySelectorAll("tr").First(tr => tr.TextContent.Contains("ITM002")).GetAttribute("style"));
+        browser.OpenRequest("imgbtn_item", "Fpspread1", "ITM003");
+        Assert.Equal("Stage 1", browser.Table("grid_Item_approvalstaff")[1][5]);
     }
 
     [Fact]
@@ -83,6 +86,24 @@ public class DetailsTests
         browser.Submit("btn_leavedisclose");
         Assert.Null(browser.Find("divleavedis"));
         Assert.NotNull(browser.Find("div_leavereq"));
+        browser.OpenRequest("imgbtn_leave", "Fpspread5", "LEV007");
+        Assert.Equal("Morning", browser.Value("ddl_sess"));
+        Assert.DoesNotContain("none", browser.Find("ddl_sess").GetAttribute("style") + browser.Find("lbl_sess").GetAttribute("style"));
+    }
+
+    [Fact]
+    public void OpeningARequestOrExitClosesTheEarlierOnesPopups()
+    {
+        var browser = Open("imgCertificateReq", "fp_certificate", "CER004");
+        browser.OpenRequest("imgbtn_leave", "Fpspread5", "LEV002");
+        Assert.Null(browser.Find("div_CertificatePop"));
+        browser.Click(browser.Find("gridViewstaffleave").QuerySelectorAll("a").First(link => link.TextContent == "Medical Leave"));
+        browser.OpenRequest("imgbtn_leave", "Fpspread5", "LEV001");
+        Assert.Null(browser.Find("divleavedis"));
+        browser.OpenRequest("imgbtn_leave", "Fpspread5", "LEV002");
+        browser.Click(browser.Find("gridViewstaffleave").QuerySelectorAll("a").First(link => link.TextContent == "Medical Leave"));
+        browser.Submit("btn_exitpop");
+        Assert.Null(browser.Find("divleavedis"));
     }
 
     [Fact]
@@ -168,6 +189,7 @@ public class DetailsTests
     {
         var browser = Open("imgbtn_item", "Fpspread1", "ITM002");
         browser.Submit("btn_additem");
+        Assert.NotNull(browser.Find("txt_searchby"));
         Assert.Contains("Stapler", browser.Find("AutoCompleteExtender6_list").Children.Select(option => option.GetAttribute("value")));
         Assert.Contains("I05", browser.Find("AutoCompleteExtender99_list").Children.Select(option => option.GetAttribute("value")));
         Assert.Contains("Electrical", browser.Find("AutoCompleteExtender77_list").Children.Select(option => option.GetAttribute("value")));

@@ -62,6 +62,7 @@ public class EditItemsTests
         browser.Submit("btn_reqclear", (quantity, "9"));
         Assert.Equal("7", browser.Find("SelectdptGrid").QuerySelector("input[id*=txt_quantity]").GetAttribute("value").Split('.')[0]);
         Assert.Equal("Mechanical", browser.Value("txt_dept"));
+        Assert.Equal("Item request 6", ((AngleSharp.Html.Dom.IHtmlTextAreaElement)browser.Find("txt_reqremarks")).Value);
         Assert.Equal(2, browser.Table("SelectdptGrid").Count);
     }
 

@@ -27,6 +27,7 @@ public class ReportPageTests
             Assert.NotNull(browser.Find(id));
         foreach (string id in Tabs)
             Assert.NotNull(browser.Find(id));
+        Assert.DoesNotMatch(@"getElementById\([""']\s", browser.Page.Body.InnerHtml);
     }
 
     [Fact]

@@ -152,6 +152,7 @@ public class ReportTests
         Assert.Contains("SER003", browser.Find("AutoCompleteExtender1_list").TextContent + string.Join(",", browser.Find("AutoCompleteExtender1_list").Children.Select(o => o.GetAttribute("value"))));
         browser.Submit("img_search", ("txt_serv", "SER003"));
         Assert.Equal(new[] { "SER003" }, Column(browser.Table("Fpspread2"), "Requisition No"));
+        Assert.Contains("display:none", browser.Find("popwindow1").GetAttribute("style"));
         browser.Submit("link");
         Assert.EndsWith("Request.aspx", browser.Response.Headers.Location.OriginalString);
     }

@@ -175,6 +175,9 @@ insert into RQ_AlterSchedule values (22, '2026-11-11', 'Wed-4', 'ST01', 'Priya R
 insert into RQ_Requisition (RequisitionPK, RequestType, RequestCode, RequestDate, RequestTime, ReqAppNo, MemType, college_code, DeptCode, Remarks, ReqExpectedDate, ReqAppStatus, ReqApproveStage, LeaveFrom, LeaveTo, Leave, LeaveSession, LeaveMasterFK, GateReqReason) values (41, 5, 'LEV006', '2026-11-26', '10:00', 'ST01', 1, '13', 'D1', 'Leave request 6', '2026-12-03', 1, 2, '2026-12-03', '2026-12-04', 'Full Day', '', 1, 'Conference');
 insert into RQ_LeaveDays values (41, '2026-12-03', 1, 1);
 insert into RQ_LeaveDays values (41, '2026-12-04', 1, 1);
+-- LEV007: Meena Das's half-day leave of a morning.
+insert into RQ_Requisition (RequisitionPK, RequestType, RequestCode, RequestDate, RequestTime, ReqAppNo, MemType, college_code, DeptCode, Remarks, ReqExpectedDate, ReqAppStatus, ReqApproveStage, LeaveFrom, LeaveTo, Leave, LeaveSession, LeaveMasterFK, GateReqReason) values (44, 5, 'LEV007', '2026-12-07', '09:30', 'ST03', 1, '13', 'D1', 'Leave request 7', '2026-12-10', 0, 0, '2026-12-10', '2026-12-10', 'Half Day', 'Morning', 1, 'Bank work');
+insert into RQ_LeaveDays values (44, '2026-12-10', 1, 0);
 -- ITM006 and SER006: waiting requests of October, for changes in their forms.
 insert into RQ_Requisition (RequisitionPK, RequestType, RequestCode, RequestDate, RequestTime, ReqAppNo, MemType, college_code, DeptCode, Remarks, ReqExpectedDate, ReqAppStatus, ReqApproveStage) values (42, 1, 'ITM006', '2026-10-20', '10:00', 'ST01', 1, '13', 'D1', 'Item request 6', '2026-10-27', 0, 0);
 insert into RQ_RequisitionDet values (42, 'I01', 2, 250, 500, null, null, null);
