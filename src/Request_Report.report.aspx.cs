@@ -308,6 +308,13 @@ public partial class Request_Report : System.Web.UI.Page
         popwindow1.Style["display"] = popwindow1.Style["display"] == "block" ? "none" : "block";
     }
 
+    // The search panel's close button: the panel stays closed on the next postbacks.
+    protected void imagebtn_Click(object sender, ImageClickEventArgs e)
+    {
+        popwindow1.Style.Value = popwindow1.Attributes["style"];
+        popwindow1.Style["display"] = "none";
+    }
+
     protected void imgbtn_Link_Click(object sender, ImageClickEventArgs e)
     {
         Response.Redirect("Request.aspx");

@@ -156,8 +156,8 @@ namespace ASP {
 
         // The search popup's item and service boxes.
         private ImageButton __BuildControlimagebtn() {
-            imagebtn = NewCloseButton("imagebtn", null);
-            imagebtn.OnClientClick = "return selectpopview();";
+            imagebtn = NewCloseButton("imagebtn", imagebtn_Click);
+            imagebtn.OnClientClick = "selectpopview();";
             return imagebtn;
         }
 

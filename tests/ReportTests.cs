@@ -149,6 +149,9 @@ public class ReportTests
         var browser = Report();
         browser.Submit("img_search");
         Assert.Contains("display:block", browser.Find("popwindow1").GetAttribute("style"));
+        browser.Submit("imagebtn");
+        browser.Submit("imgbtn_item");
+        Assert.Contains("display:none", browser.Find("popwindow1").GetAttribute("style"));
         Assert.Contains("SER003", browser.Find("AutoCompleteExtender1_list").TextContent + string.Join(",", browser.Find("AutoCompleteExtender1_list").Children.Select(o => o.GetAttribute("value"))));
         browser.Submit("img_search", ("txt_serv", "SER003"));
         Assert.Equal(new[] { "SER003" }, Column(browser.Table("Fpspread2"), "Requisition No"));
