@@ -188,10 +188,20 @@ public partial class Request_Report : System.Web.UI.Page
                     ((DropDownList)row.FindControl("gridddl_sugvendor")).SelectedValue);
         else
             foreach (GridViewRow row in SelectdptGrid.Rows)
+            {
+                string quantity = ((TextBox)row.FindControl("txt_quantity")).Text, each = ((TextBox)row.FindControl("txt_SuggestedCost")).Text;
                 items.Rows.Add(((Label)row.FindControl("lbl_itemcode")).Text, ((Label)row.FindControl("lbl_itemname")).Text, ((Label)row.FindControl("lbl_itemmeasure")).Text,
-                    ((TextBox)row.FindControl("txt_quantity")).Text, ((TextBox)row.FindControl("txt_SuggestedCost")).Text, ((TextBox)row.FindControl("txt_Cost")).Text,
-                    ((Label)row.FindControl("lbl_Approvedqty")).Text, null, null);
+                    quantity, each, ItemCost(quantity, each, ((TextBox)row.FindControl("txt_Cost")).Text), ((Label)row.FindControl("lbl_Approvedqty")).Text, null, null);
+            }
         return items;
+    }
+
+    // An item row's Cost: its Quantity times its SuggestedCost/Qty when both are numbers, else the Cost it holds.
+    static string ItemCost(string quantity, string each, string cost)
+    {
+        decimal count, costOfOne;
+        return decimal.TryParse(quantity, NumberStyles.Number, CultureInfo.InvariantCulture, out count) && decimal.TryParse(each, NumberStyles.Number, CultureInfo.InvariantCulture, out costOfOne)
+            ? (count * costOfOne).ToString(CultureInfo.InvariantCulture) : cost;
     }
 
     void BindFormItems(DataTable items)

@@ -56,11 +56,12 @@ public class EditItemsTests
         browser.Submit("btndeptsave", (mechanical, "on"));
         Assert.Equal("Mechanical", browser.Value("txt_dept"));
         var quantity = browser.Find("SelectdptGrid").QuerySelector("input[id*=txt_quantity]").GetAttribute("name");
-        browser.Submit("btn_reqsave", (quantity, "7"));
+        browser.Submit("btn_reqsave", (quantity, "4"));
         Assert.Equal("Saved Successfully", browser.Find("lbl_alert").TextContent);
         browser.Submit("btn_errorclose");
         browser.Submit("btn_reqclear", (quantity, "9"));
-        Assert.Equal("7", browser.Find("SelectdptGrid").QuerySelector("input[id*=txt_quantity]").GetAttribute("value").Split('.')[0]);
+        Assert.Equal("4", browser.Find("SelectdptGrid").QuerySelector("input[id*=txt_quantity]").GetAttribute("value").Split('.')[0]);
+        Assert.Equal("1000", browser.Find("SelectdptGrid").QuerySelector("input[id*=txt_Cost]").GetAttribute("value").Split('.')[0]);
         Assert.Equal("Mechanical", browser.Value("txt_dept"));
         Assert.Equal("Item request 6", ((AngleSharp.Html.Dom.IHtmlTextAreaElement)browser.Find("txt_reqremarks")).Value);
         Assert.Equal(2, browser.Table("SelectdptGrid").Count);
