@@ -73,8 +73,8 @@ public partial class Request_Report : System.Web.UI.Page
             {
                 string MenuName = Session["ProgName"].ToString();
                 string MenuCode = Session["ProgCode"].ToString();
-                string query = "Select * from Menu_Rights where UserRights='1' and MenuName='" + SqlText(MenuName) + "'";
-                query = query + ";Select * from Menu_Rights where UserRights='1' and MenuCode ='" + SqlText(MenuCode) + "'";
+                string query = "Select * from Menu_Rights where UserRights='1' and UserCode='" + SqlText(SessionUserID) + "' and MenuName='" + SqlText(MenuName) + "'";
+                query = query + ";Select * from Menu_Rights where UserRights='1' and UserCode='" + SqlText(SessionUserID) + "' and MenuCode ='" + SqlText(MenuCode) + "'";
                 DataTable dt = objdata.RptEmployeeMultipleDetails(query);
                 if (dt.Rows.Count == 0)
                 {

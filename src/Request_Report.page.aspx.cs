@@ -2,13 +2,18 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Data;
+using System.Web;
 using System.Web.UI;
 using System.Web.UI.WebControls;
 
 public partial class Request_Report : System.Web.UI.Page
 {
     Hashtable hat = new Hashtable();
-    static string collegeq;
+    string collegeq
+    {
+        get { return (string)ViewState["collegeq"]; }
+        set { ViewState["collegeq"] = value; }
+    }
     Table row;
     string hratted;
     bool Istimetable;
@@ -101,7 +106,7 @@ public partial class Request_Report : System.Web.UI.Page
 
     public void ExceptionLog(Exception ex, ClientScriptManager script)
     {
-        script.RegisterStartupScript(GetType(), "ExceptionLog", "alert('" + ex.Message.Replace("'", "\\'") + "');", true);
+        script.RegisterStartupScript(GetType(), "ExceptionLog", "alert('" + HttpUtility.JavaScriptStringEncode(ex.Message) + "');", true);
     }
 }
 

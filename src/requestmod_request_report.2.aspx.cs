@@ -22,18 +22,18 @@ public partial class Request_Report : System.Web.UI.Page
     DataSet ds = new DataSet();
     DataSet ds1 = new DataSet();
 
-    static string Rcollcode;
-    static string RstaffCode;
-    static string Rdeptcode;
-    static string RstaffType;
-    static string Rroom;
-    static string rquestno;
-    static string getcode;
-    static string RstaffName;
-    static string itemdesc;
-    static string alcode;
-    static string colcode;
-    static bool staffflag = false;
+    string Rcollcode;
+    string RstaffCode;
+    string Rdeptcode;
+    string RstaffType;
+    string Rroom;
+    string rquestno;
+    string getcode;
+    string RstaffName;
+    string itemdesc;
+    string alcode;
+    string colcode;
+    bool staffflag = false;
     string sheetname = "Priview";
     string sheetpath = "PreivewReport.xls";
     string earlyLate;
@@ -82,7 +82,7 @@ public partial class Request_Report : System.Web.UI.Page
                         " from RoomRequest_QFunction rq,RoomRequest_Qfunstaff sq,Room_Detail r,Staffmaster s where r.Roompk=rq.Roompk and rq.QfunValuePk=sq.QfunvaluepkRef and rq.QfunValuePk='" + SqlValue(rquestno.ToString()) + "'"+
                         " and int1=1 and s.staff_code=sq.staffcode";
             DataSet dtrec = dacces.select_method_wo_parameter(selectquery, "Text");
-            if (staffflag==false)
+            if (staffflag==false && dtrec.Tables[0].Rows.Count > 0)
             {
                 collegeq = "select collname,college_code from collinfo where college_code in('" + Rcollcode + "')";
                 string deptquery = "select distinct dt.Sub_Degree_Code,dt.subject_description from hrdept_master hd,collinfo c,department d,Sub_Degree dt where c.college_code=d.college_code and hd.college_code=c.college_code and dt.Dept_Code in('" + dtrec.Tables[0].Rows[0]["De5"].ToString() + "') and dt.Sub_Degree_Code in('" + Rdeptcode + "') and d.Dept_Code=dt.Dept_Code and dt.college_code=c.college_code ";
@@ -141,6 +141,8 @@ public partial class Request_Report : System.Web.UI.Page
                 " from RoomRequest_QFunction rq,RoomRequest_Qfunstaff sq,Room_Detail r,Staffmaster s where r.Roompk=rq.Roompk and rq.QfunValuePk=sq.QfunvaluepkRef and rq.QfunValuePk='" + SqlValue(rquestno.ToString()) + "'" +
                 " and int1=1 and s.staff_code=sq.staffcode";
                 DataSet dsgrid = dacces.select_method_wo_parameter(selectquery, "Text");
+                if (dsgrid.Tables[0].Rows.Count == 0)
+                    return;
                 colcode = ddlcollege.SelectedItem.Value.ToString();
 
 
@@ -173,7 +175,7 @@ public partial class Request_Report : System.Web.UI.Page
                     ddl_stftype.DataBind();
                 }
 
-                string staffnamequery = "select distinct staff_name,staff_code from staffmaster where  staff_code in('" + dsgrid.Tables[0].Rows[0]["staffcode"].ToString() + "') and staffcategory = '" + SqlValue(dsstafftype.Tables[0].Rows[0]["StaffTypePk"].ToString()) + "'" +
+                string staffnamequery = "select distinct staff_name,staff_code from staffmaster where  staff_code in('" + dsgrid.Tables[0].Rows[0]["staffcode"].ToString() + "') and staffcategory = '" + SqlValue(dsstafftype.Tables[0].Rows.Count > 0 ? dsstafftype.Tables[0].Rows[0]["StaffTypePk"].ToString() : "") + "'" +
                                         " and  dept_code in('" + Rdeptcode + "')";
                 DataSet dsstaffname = dacces.select_method_wo_parameter(staffnamequery, "Text");
                 if (dsstaffname.Tables[0].Rows.Count > 0)
@@ -288,7 +290,7 @@ public partial class Request_Report : System.Web.UI.Page
                     if (hRAttribute.Length == 1)
                     {
 
-                        hratted = " || -" + hRAttribute[1].ToString();
+                        hratted = " || -" + hRAttribute[0].ToString();
                     }
                     else
                     {

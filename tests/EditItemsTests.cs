@@ -81,4 +81,49 @@ public class EditItemsTests
         browser.Click(rows[0].QuerySelector("a"));
         Assert.Equal(new[] { "Extension Cord" }, browser.Find("Sergrid").QuerySelectorAll("span[id*=lbl_seritemname]").Select(span => span.TextContent));
     }
+
+    // A user of that code, password staff1, with the report's menu rights, of that college, staff
+    // member and room request.
+    void AddUser(string user, string college, string staff, string roomRequest)
+    {
+        site.Sql("insert into usermaster select '" + user + "',UserName,Password,Ccode,Lcode,Install,'" + staff + "',ReqFrmCode,ReqFrmName,ProgName,ProgCode,"
+            + "Br_isRawMat,Br_isCustomer,'" + college + "',RTemproomcode,'" + roomRequest + "',getcode from usermaster where UserCode='staff1';"
+            + "insert into Menu_Rights values ('RR01', 'Request Report', '1', '" + user + "');");
+    }
+
+    Browser OpenStaffPopup(string user)
+    {
+        var browser = new Browser(site).SignIn(user, "staff1").ShowReport().OpenRequest("imgbtn_gatepass", "Fpspread6", "GAT001");
+        browser.Submit("btnstaff");
+        return browser;
+    }
+
+    [Fact]
+    public void StaffPopupKeepsItsUsersCollegeWhileAnotherUserOpensThePage()
+    {
+        site.Sql("insert into collinfo values ('14', 'Anna Arts College', 'AAC');");
+        AddUser("staff14", "14", "ST03", "Q1");
+        var browser = OpenStaffPopup("staff1");
+        var other = new Browser(site).SignIn("staff14", "staff1");
+        other.Get("RequestMOD/Request_Report.aspx");
+        other.Get("RequestMOD/Request_Report.aspx");
+        browser.Change("ddlstaff", ("ddlstaff", "1"));
+        Assert.Equal("Sri Venkateswara College of Engineering", browser.Value("ddlcollege"));
+    }
+
+    // A user whose room request has no staff, or whose request staff's type is in no staff type list.
+    [Fact]
+    public void StaffPopupOpensForAUserWithoutRequestStaffOrStaffType()
+    {
+        site.Sql("insert into Staffmaster values ('ST09', 'Lakshmi V', 'SD1', 'CT', 'CT', 'Clerk');"
+            + "insert into RoomRequest_QFunction values ('Q7', 'R1', '01/12/2026', '31/12/2026', 1); insert into RoomRequest_Qfunstaff values ('Q7', 'ST09', 'D1');");
+        AddUser("staff15", "13", "ST03", "Q9");
+        AddUser("staff16", "13", "ST09", "Q7");
+        var browser = OpenStaffPopup("staff15");
+        browser.Change("ddlstaff", ("ddlstaff", "1"));
+        Assert.Null(browser.Find("ddlcollege").QuerySelector("option"));
+        browser = OpenStaffPopup("staff16");
+        browser.Change("ddlstaff", ("ddlstaff", "1"));
+        Assert.Equal("Lakshmi V", browser.Value("ddl_design"));
+    }
 }

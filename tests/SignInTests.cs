@@ -20,6 +20,7 @@ public class SignInTests
         browser.Get(browser.Response.Headers.Location.OriginalString);
         Assert.Equal(HttpStatusCode.OK, browser.Response.StatusCode);
         Assert.NotNull(browser.Find("imgbtn_all"));
+        Assert.NotEqual("staff1", site.Sql("select Password from usermaster where UserCode='staff1'"));
     }
 
     [Fact]

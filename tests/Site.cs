@@ -44,6 +44,18 @@ public class Site : IDisposable
 
     public string Address { get; }
 
+    // Runs SQL on the site's database as its administrator would, with sqlite3; what that prints.
+    public string Sql(string sql)
+    {
+        var run = new ProcessStartInfo("sqlite3") { RedirectStandardOutput = true };
+        run.ArgumentList.Add(Path.Combine(folder, "App_Data", "request.db"));
+        run.ArgumentList.Add(sql);
+        using var sqlite = Process.Start(run);
+        string output = sqlite.StandardOutput.ReadToEnd().Trim();
+        sqlite.WaitForExit();
+        return output;
+    }
+
     static int FreePort()
     {
         var listener = new TcpListener(IPAddress.Loopback, 0);

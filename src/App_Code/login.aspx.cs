@@ -1,10 +1,13 @@
 using System;
 using System.Data;
+using System.Security.Cryptography;
 using System.Web.UI;
 using System.Web.UI.WebControls;
 
 // Code of ~/RequestMOD/login.aspx: checks the user code and password against usermaster, fills
 // the session keys that the Request Report reads from that user's rows, and opens the report.
+// usermaster holds a password as the base64 of a 16-byte salt, ':', and the base64 of the
+// password's PBKDF2 hash with that salt (HMAC-SHA256, 10000 rounds, 32 bytes).
 public partial class login : System.Web.UI.Page
 {
     protected TextBox txt_usercode;
@@ -19,6 +22,13 @@ public partial class login : System.Web.UI.Page
         return value.Replace("'", "''");
     }
 
+    static bool PasswordMatches(string password, string stored)
+    {
+        string[] salted = stored.Split(':');
+        using (Rfc2898DeriveBytes hash = new Rfc2898DeriveBytes(password, Convert.FromBase64String(salted[0]), 10000, HashAlgorithmName.SHA256))
+            return Convert.ToBase64String(hash.GetBytes(32)) == salted[1];
+    }
+
     protected void btn_login_Click(object sender, EventArgs e)
     {
         if (txt_usercode.Text.Trim() == "" || txt_password.Text == "")
@@ -27,9 +37,9 @@ public partial class login : System.Web.UI.Page
             return;
         }
         string query = "select u.*,s.staff_name,s.dept_code,s.Stafftype from usermaster u left outer join Staffmaster s on s.staff_code=u.staff_code"
-            + " where u.UserCode='" + SqlText(txt_usercode.Text.Trim()) + "' and u.Password='" + SqlText(txt_password.Text) + "'";
+            + " where u.UserCode='" + SqlText(txt_usercode.Text.Trim()) + "'";
         DataTable dt = new BALDataAccess().RptEmployeeMultipleDetails(query);
-        if (dt.Rows.Count == 0)
+        if (dt.Rows.Count == 0 || !PasswordMatches(txt_password.Text, dt.Rows[0]["Password"].ToString()))
         {
             lbl_error.Text = "Invalid user code or password";
             return;

@@ -1,9 +1,9 @@
 -- Tables and columns that the Request Report and its sign-in read and write, named as the code
 -- names them. Plain types that both SQL Server and SQLite take.
-create table usermaster (UserCode varchar(50) primary key, UserName varchar(100), Password varchar(50), Ccode varchar(20), Lcode varchar(20),
+create table usermaster (UserCode varchar(50) primary key, UserName varchar(100), Password varchar(100), Ccode varchar(20), Lcode varchar(20),
     Install varchar(20), staff_code varchar(20), ReqFrmCode varchar(20), ReqFrmName varchar(100), ProgName varchar(100), ProgCode varchar(20),
     Br_isRawMat varchar(5), Br_isCustomer varchar(5), college_code varchar(20), RTemproomcode varchar(20), rquestno varchar(20), getcode varchar(20));
-create table Menu_Rights (MenuCode varchar(20), MenuName varchar(100), UserRights varchar(5));
+create table Menu_Rights (MenuCode varchar(20), MenuName varchar(100), UserRights varchar(5), UserCode varchar(50));
 create table collinfo (college_code varchar(20) primary key, collname varchar(200), Coll_acronymn varchar(20));
 create table hrdept_master (hrdept_code varchar(20), college_code varchar(20), staffcategory varchar(20));
 create table department (Dept_Code varchar(20), Dept_Name varchar(100), college_code varchar(20));

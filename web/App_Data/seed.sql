@@ -17,13 +17,13 @@ insert into Staffmaster values ('ST05', 'Ramesh Iyer', 'SD2', 'TS', 'TS', 'Princ
 insert into Room_Detail values ('R1', 'Seminar Hall');
 insert into RoomRequest_QFunction values ('Q1', 'R1', '01/12/2026', '31/12/2026', 1);
 insert into RoomRequest_Qfunstaff values ('Q1', 'ST01', 'D1');
-insert into Menu_Rights values ('RR01', 'Request Report', '1');
+insert into Menu_Rights values ('RR01', 'Request Report', '1', 'staff1');
 -- Admin: the administrator, whom the page lets past menu rights; staff code SA.
-insert into usermaster values ('Admin', 'Administrator', 'admin', 'C1', 'L1', 'Admin', 'SA', 'F1', 'Request', 'Request Report', 'RR01', '0', '0', '13', 'R1', 'Q1', '1');
+insert into usermaster values ('Admin', 'Administrator', 'r3xet1Qmtcj1u+6Lt9dAcA==:vOCZmTocYgEEZ4e0SbNft9VHDNgQLFZD29EU2sAr6qk=', 'C1', 'L1', 'Admin', 'SA', 'F1', 'Request', 'Request Report', 'RR01', '0', '0', '13', 'R1', 'Q1', '1');
 -- staff1: a staff member with menu rights for the report.
-insert into usermaster values ('staff1', 'Priya Raman', 'staff1', 'C1', 'L1', 'Staff', 'ST01', 'F1', 'Request', 'Request Report', 'RR01', '0', '0', '13', 'R1', 'Q1', '1');
+insert into usermaster values ('staff1', 'Priya Raman', 'UXUKBlM4wnFHItIasYr82w==:JZUSidR7NuMl3Jyn/BGiGdNRWloxmeBroQ668R8kwyA=', 'C1', 'L1', 'Staff', 'ST01', 'F1', 'Request', 'Request Report', 'RR01', '0', '0', '13', 'R1', 'Q1', '1');
 -- staff2: a staff member with no menu rights for the report.
-insert into usermaster values ('staff2', 'Arun Kumar', 'staff2', 'C1', 'L1', 'Staff', 'ST02', 'F1', 'Request', 'Stores', 'ST05', '0', '0', '13', 'R1', 'Q1', '1');
+insert into usermaster values ('staff2', 'Arun Kumar', 'M0nogTsEhWx3mM/mioX97A==:Vy414qGnvlgF5Cg8zQrYKuIkuJLgOZ933zOWjAYH1TI=', 'C1', 'L1', 'Staff', 'ST02', 'F1', 'Request', 'Request Report', 'RR01', '0', '0', '13', 'R1', 'Q1', '1');
 -- Students, items, description lists, the approval hierarchy, and requests of every kind in every state,
 -- over several dates, departments and staff, with the detail rows that their forms show.
 insert into Registration values ('21CS001', 'Karthik S', 'REG1001', 'ADM501', 'B.E.', 'Computer Science', 'A', 2021, 7, '13');
@@ -185,5 +185,7 @@ insert into RQ_RequisitionDet values (42, 'I03', 1, 180, 180, null, null, null);
 insert into RQ_Requisition (RequisitionPK, RequestType, RequestCode, RequestDate, RequestTime, ReqAppNo, MemType, college_code, DeptCode, Remarks, ReqExpectedDate, ReqAppStatus, ReqApproveStage) values (43, 2, 'SER006', '2026-10-21', '10:00', 'ST01', 1, '13', 'D1', 'Service request 6', '2026-10-28', 0, 0);
 insert into RQ_RequisitionDet values (43, 'I03', 3, null, null, null, 'Outdoor', 'City Hardware');
 -- hod and principal: the first and the last stage of every kind's approval.
-insert into usermaster values ('hod', 'Kavitha Nair', 'hod', 'C1', 'L1', 'Staff', 'ST04', 'F1', 'Request', 'Request Report', 'RR01', '0', '0', '13', 'R1', 'Q1', '1');
-insert into usermaster values ('principal', 'Ramesh Iyer', 'principal', 'C1', 'L1', 'Staff', 'ST05', 'F1', 'Request', 'Request Report', 'RR01', '0', '0', '13', 'R1', 'Q1', '1');
+insert into usermaster values ('hod', 'Kavitha Nair', '/SOSuHeToBAbrSSFmEtY2A==:N9hybKg9leq6K4xhxjWb6N34OTdI0m6hsGuOADKHXRk=', 'C1', 'L1', 'Staff', 'ST04', 'F1', 'Request', 'Request Report', 'RR01', '0', '0', '13', 'R1', 'Q1', '1');
+insert into usermaster values ('principal', 'Ramesh Iyer', 'WZVcIrMpzoYETzsykai6aw==:2zIc1A1zE/HMLIvGpiumLnnSZ5TWWfoqkUUKe+dezkk=', 'C1', 'L1', 'Staff', 'ST05', 'F1', 'Request', 'Request Report', 'RR01', '0', '0', '13', 'R1', 'Q1', '1');
+insert into Menu_Rights values ('RR01', 'Request Report', '1', 'hod');
+insert into Menu_Rights values ('RR01', 'Request Report', '1', 'principal');
