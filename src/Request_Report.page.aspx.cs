@@ -11,8 +11,8 @@ public partial class Request_Report : System.Web.UI.Page
     Hashtable hat = new Hashtable();
     string collegeq
     {
-        get { return (string)ViewState["collegeq"]; }
-        set { ViewState["collegeq"] = value; }
+        get { return (string)Session["collegeq"]; }
+        set { Session["collegeq"] = value; }
     }
     Table row;
     string hratted;
