@@ -104,6 +104,7 @@ public class EditItemsTests
         site.Sql("insert into collinfo values ('14', 'Anna Arts College', 'AAC');");
         AddUser("staff14", "14", "ST03", "Q1");
         var browser = OpenStaffPopup("staff1");
+        // The other user opens the report twice, as a reload does: each load binds the staff popup's lists.
         var other = new Browser(site).SignIn("staff14", "staff1");
         other.Get("RequestMOD/Request_Report.aspx");
         other.Get("RequestMOD/Request_Report.aspx");
