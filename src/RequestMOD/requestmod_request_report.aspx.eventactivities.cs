@@ -13,7 +13,7 @@ namespace ASP {
             __ctrl = new System.Web.UI.WebControls.TextBox();
             __ctrl.TemplateControl = this;
             
-            #line 209 "..\..\requestmod\request-report.aspx"
+            #line 209 "Request_Report.aspx"
             __ctrl.ApplyStyleSheetSkin(this);
             
             #line default
@@ -59,7 +59,7 @@ namespace ASP {
             __ctrl = new System.Web.UI.WebControls.TextBox();
             __ctrl.TemplateControl = this;
             
-            #line 221 "..\..\requestmod\request-report.aspx"
+            #line 221 "Request_Report.aspx"
             __ctrl.ApplyStyleSheetSkin(this);
             
             #line default
@@ -105,7 +105,7 @@ namespace ASP {
             __ctrl = new System.Web.UI.WebControls.TextBox();
             __ctrl.TemplateControl = this;
             
-            #line 234 "..\..\requestmod\request-report.aspx"
+            #line 234 "Request_Report.aspx"
             __ctrl.ApplyStyleSheetSkin(this);
             
             #line default
@@ -150,7 +150,7 @@ namespace ASP {
             __ctrl = new System.Web.UI.WebControls.TextBox();
             __ctrl.TemplateControl = this;
             
-            #line 249 "..\..\requestmod\request-report.aspx"
+            #line 249 "Request_Report.aspx"
             __ctrl.ApplyStyleSheetSkin(this);
             
             #line default
@@ -195,7 +195,7 @@ namespace ASP {
             __ctrl = new System.Web.UI.WebControls.TextBox();
             __ctrl.TemplateControl = this;
             
-            #line 257 "..\..\requestmod\request-report.aspx"
+            #line 257 "Request_Report.aspx"
             __ctrl.ApplyStyleSheetSkin(this);
             
             #line default
@@ -270,32 +270,32 @@ namespace ASP {
             System.Web.UI.WebControls.GridView __ctrl;
             __ctrl = new System.Web.UI.WebControls.GridView();
             
-            #line 198 "..\..\requestmod\request-report.aspx"
+            #line 198 "Request_Report.aspx"
             this.gridadd = __ctrl;
             
             #line default
             #line hidden
             __ctrl.ApplyStyleSheetSkin(this);
             
-            #line 197 "..\..\requestmod\request-report.aspx"
+            #line 197 "Request_Report.aspx"
             __ctrl.ID = "gridadd";
             
             #line default
             #line hidden
             
-            #line 195 "..\..\requestmod\request-report.aspx"
+            #line 195 "Request_Report.aspx"
             __ctrl.Visible = true;
             
             #line default
             #line hidden
             
-            #line 193 "..\..\requestmod\request-report.aspx"
+            #line 193 "Request_Report.aspx"
             __ctrl.AutoGenerateColumns = false;
             
             #line default
             #line hidden
             
-            #line 196 "..\..\requestmod\request-report.aspx"
+            #line 196 "Request_Report.aspx"
             __ctrl.GridLines = System.Web.UI.WebControls.GridLines.Both;
             
             #line default
@@ -309,26 +309,26 @@ namespace ASP {
             System.Web.UI.WebControls.Label __ctrl;
             __ctrl = new System.Web.UI.WebControls.Label();
             
-            #line 256 "..\..\requestmod\request-report.aspx"
+            #line 256 "Request_Report.aspx"
             this.lbl_prereqheader = __ctrl;
             
             #line default
             #line hidden
             __ctrl.ApplyStyleSheetSkin(this);
             
-            #line 254 "..\..\requestmod\request-report.aspx"
+            #line 254 "Request_Report.aspx"
             __ctrl.ID = "lbl_prereqheader";
             
             #line default
             #line hidden
             
-            #line 253 "..\..\requestmod\request-report.aspx"
+            #line 253 "Request_Report.aspx"
             __ctrl.Text = @"PreRequest";
             
             #line default
             #line hidden
             
-            #line 255 "..\..\requestmod\request-report.aspx"
+            #line 255 "Request_Report.aspx"
             __ctrl.Visible = false;
             
             #line default
@@ -345,7 +345,7 @@ namespace ASP {
             __ctrl = new System.Web.UI.WebControls.Label();
             __ctrl.TemplateControl = this;
             
-            #line 278 "..\..\requestmod\request-report.aspx"
+            #line 278 "Request_Report.aspx"
             __ctrl.ApplyStyleSheetSkin(this);
             
             #line default
@@ -395,7 +395,7 @@ namespace ASP {
             __ctrl = new System.Web.UI.WebControls.TextBox();
             __ctrl.TemplateControl = this;
             
-            #line 290 "..\..\requestmod\request-report.aspx"
+            #line 290 "Request_Report.aspx"
             __ctrl.ApplyStyleSheetSkin(this);
             
             #line default
@@ -441,7 +441,7 @@ namespace ASP {
             __ctrl = new System.Web.UI.WebControls.TextBox();
             __ctrl.TemplateControl = this;
             
-            #line 306 "..\..\requestmod\request-report.aspx"
+            #line 306 "Request_Report.aspx"
             __ctrl.ApplyStyleSheetSkin(this);
             
             #line default
@@ -486,7 +486,7 @@ namespace ASP {
             __ctrl = new System.Web.UI.WebControls.TextBox();
             __ctrl.TemplateControl = this;
             
-            #line 316 "..\..\requestmod\request-report.aspx"
+            #line 316 "Request_Report.aspx"
             __ctrl.ApplyStyleSheetSkin(this);
             
             #line default
@@ -531,7 +531,7 @@ namespace ASP {
             __ctrl = new System.Web.UI.WebControls.TextBox();
             __ctrl.TemplateControl = this;
             
-            #line 326 "..\..\requestmod\request-report.aspx"
+            #line 326 "Request_Report.aspx"
             __ctrl.ApplyStyleSheetSkin(this);
             
             #line default
@@ -576,7 +576,7 @@ namespace ASP {
             __ctrl = new System.Web.UI.WebControls.TextBox();
             __ctrl.TemplateControl = this;
             
-            #line 332 "..\..\requestmod\request-report.aspx"
+            #line 332 "Request_Report.aspx"
             __ctrl.ApplyStyleSheetSkin(this);
             
             #line default
@@ -642,20 +642,20 @@ namespace ASP {
             System.Web.UI.WebControls.GridView __ctrl;
             __ctrl = new System.Web.UI.WebControls.GridView();
             
-            #line 274 "..\..\requestmod\request-report.aspx"
+            #line 274 "Request_Report.aspx"
             this.GridView4 = __ctrl;
             
             #line default
             #line hidden
             __ctrl.ApplyStyleSheetSkin(this);
             
-            #line 278 "..\..\requestmod\request-report.aspx"
+            #line 278 "Request_Report.aspx"
             __ctrl.ID = "GridView4";
             
             #line default
             #line hidden
             
-            #line 275 "..\..\requestmod\request-report.aspx"
+            #line 275 "Request_Report.aspx"
             __ctrl.AutoGenerateColumns = false;
             
             #line default
@@ -669,14 +669,14 @@ namespace ASP {
             System.Web.UI.HtmlControls.HtmlGenericControl __ctrl;
             __ctrl = new System.Web.UI.HtmlControls.HtmlGenericControl("div");
             
-            #line 273 "..\..\requestmod\request-report.aspx"
+            #line 273 "Request_Report.aspx"
             this.GridView4_div = __ctrl;
             
             #line default
             #line hidden
             __ctrl.ID = "GridView4_div";
             
-            #line 272 "..\..\requestmod\request-report.aspx"
+            #line 272 "Request_Report.aspx"
             __ctrl.Visible = false;
             
             #line default
@@ -696,26 +696,26 @@ namespace ASP {
             System.Web.UI.WebControls.Label __ctrl;
             __ctrl = new System.Web.UI.WebControls.Label();
             
-            #line 272 "..\..\requestmod\request-report.aspx"
+            #line 272 "Request_Report.aspx"
             this.lbl_materialreq = __ctrl;
             
             #line default
             #line hidden
             __ctrl.ApplyStyleSheetSkin(this);
             
-            #line 270 "..\..\requestmod\request-report.aspx"
+            #line 270 "Request_Report.aspx"
             __ctrl.ID = "lbl_materialreq";
             
             #line default
             #line hidden
             
-            #line 269 "..\..\requestmod\request-report.aspx"
+            #line 269 "Request_Report.aspx"
             __ctrl.Text = @"MaterialsRequest";
             
             #line default
             #line hidden
             
-            #line 271 "..\..\requestmod\request-report.aspx"
+            #line 271 "Request_Report.aspx"
             __ctrl.Visible = false;
             
             #line default
@@ -732,7 +732,7 @@ namespace ASP {
             __ctrl = new System.Web.UI.WebControls.Label();
             __ctrl.TemplateControl = this;
             
-            #line 294 "..\..\requestmod\request-report.aspx"
+            #line 294 "Request_Report.aspx"
             __ctrl.ApplyStyleSheetSkin(this);
             
             #line default

@@ -12,57 +12,57 @@ namespace ASP {
             @__ctrl = new System.Web.UI.WebControls.DropDownList();
             this.ddlstaff = @__ctrl;
             
-            #line 87 "requestmod_request_report.aspx"
+            #line 87 "Request_Report.aspx"
             @__ctrl.TemplateControl = this;
             
             #line default
             #line hidden
             
-            #line 87 "requestmod_request_report.aspx"
+            #line 87 "Request_Report.aspx"
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             
             #line default
             #line hidden
             
-            #line 87 "requestmod_request_report.aspx"
+            #line 87 "Request_Report.aspx"
             @__ctrl.ID = "ddlstaff";
             
             #line default
             #line hidden
             
-            #line 87 "requestmod_request_report.aspx"
+            #line 87 "Request_Report.aspx"
             @__ctrl.Font.Bold = true;
             
             #line default
             #line hidden
             
-            #line 87 "requestmod_request_report.aspx"
+            #line 87 "Request_Report.aspx"
             @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
             
             #line default
             #line hidden
             
-            #line 87 "requestmod_request_report.aspx"
+            #line 87 "Request_Report.aspx"
             @__ctrl.Font.Names = new string[] {
                         "Book Antiqua"};
             
             #line default
             #line hidden
             
-            #line 87 "requestmod_request_report.aspx"
+            #line 87 "Request_Report.aspx"
             @__ctrl.AutoPostBack = true;
             
             #line default
             #line hidden
             
-            #line 87 "requestmod_request_report.aspx"
+            #line 87 "Request_Report.aspx"
             @__ctrl.Visible = false;
             
             #line default
             #line hidden
             this.__BuildControl__control544(@__ctrl.Items);
             
-            #line 87 "requestmod_request_report.aspx"
+            #line 87 "Request_Report.aspx"
             @__ctrl.SelectedIndexChanged += new System.EventHandler(this.ddlstaff_SelectedIndexChanged);
             
             #line default
@@ -77,37 +77,37 @@ namespace ASP {
             @__ctrl = new System.Web.UI.WebControls.TextBox();
             this.txt_search = @__ctrl;
             
-            #line 91 "requestmod_request_report.aspx"
+            #line 91 "Request_Report.aspx"
             @__ctrl.TemplateControl = this;
             
             #line default
             #line hidden
             
-            #line 91 "requestmod_request_report.aspx"
+            #line 91 "Request_Report.aspx"
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             
             #line default
             #line hidden
             
-            #line 91 "requestmod_request_report.aspx"
+            #line 91 "Request_Report.aspx"
             @__ctrl.ID = "txt_search";
             
             #line default
             #line hidden
             
-            #line 91 "requestmod_request_report.aspx"
+            #line 91 "Request_Report.aspx"
             @__ctrl.AutoPostBack = true;
             
             #line default
             #line hidden
             
-            #line 91 "requestmod_request_report.aspx"
+            #line 91 "Request_Report.aspx"
             @__ctrl.Visible = false;
             
             #line default
             #line hidden
 
-            #line 91 "requestmod_request_report.aspx"
+            #line 91 "Request_Report.aspx"
             @__ctrl.TextChanged += new System.EventHandler(this.txt_search_TextChanged);
             
             #line default
@@ -122,56 +122,56 @@ namespace ASP {
             @__ctrl = new System.Web.UI.WebControls.Label();
             this.ermsg = @__ctrl;
             
-            #line 93 "requestmod_request_report.aspx"
+            #line 93 "Request_Report.aspx"
             @__ctrl.TemplateControl = this;
             
             #line default
             #line hidden
             
-            #line 93 "requestmod_request_report.aspx"
+            #line 93 "Request_Report.aspx"
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             
             #line default
             #line hidden
             
-            #line 93 "requestmod_request_report.aspx"
+            #line 93 "Request_Report.aspx"
             @__ctrl.ID = "ermsg";
             
             #line default
             #line hidden
             
-            #line 93 "requestmod_request_report.aspx"
+            #line 93 "Request_Report.aspx"
             @__ctrl.Text = "";
             
             #line default
             #line hidden
             
-            #line 93 "requestmod_request_report.aspx"
+            #line 93 "Request_Report.aspx"
             @__ctrl.Visible = false;
             
             #line default
             #line hidden
             
-            #line 93 "requestmod_request_report.aspx"
+            #line 93 "Request_Report.aspx"
             @__ctrl.ForeColor = System.Drawing.Color.Red;
             
             #line default
             #line hidden
             
-            #line 93 "requestmod_request_report.aspx"
+            #line 93 "Request_Report.aspx"
             @__ctrl.Font.Bold = true;
             
             #line default
             #line hidden
             
-            #line 93 "requestmod_request_report.aspx"
+            #line 93 "Request_Report.aspx"
             @__ctrl.Font.Names = new string[] {
                         "Book Antiqua"};
             
             #line default
             #line hidden
             
-            #line 93 "requestmod_request_report.aspx"
+            #line 93 "Request_Report.aspx"
             @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
             
             #line default
@@ -185,7 +185,7 @@ namespace ASP {
             FarPoint.Web.Spread.Background @__ctrl;
             @__ctrl = new FarPoint.Web.Spread.Background();
             
-            #line 95 "requestmod_request_report.aspx"
+            #line 95 "Request_Report.aspx"
             @__ctrl.BackgroundImageUrl = "SPREADCLIENTPATH:/img/cbbg.gif";
             
             #line default
@@ -197,31 +197,31 @@ namespace ASP {
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void __BuildControl__control547(FarPoint.Web.Spread.CommandBarInfo __ctrl) {
             
-            #line 95 "requestmod_request_report.aspx"
+            #line 95 "Request_Report.aspx"
             __ctrl.BackColor = System.Drawing.SystemColors.Control;
             
             #line default
             #line hidden
             
-            #line 95 "requestmod_request_report.aspx"
+            #line 95 "Request_Report.aspx"
             __ctrl.ButtonType = FarPoint.Web.Spread.ButtonType.PushButton;
             
             #line default
             #line hidden
             
-            #line 95 "requestmod_request_report.aspx"
+            #line 95 "Request_Report.aspx"
             __ctrl.Visible = false;
             
             #line default
             #line hidden
             
-            #line 95 "requestmod_request_report.aspx"
+            #line 95 "Request_Report.aspx"
             FarPoint.Web.Spread.Background __background_control548 = this.__BuildControl__control548();
             
             #line default
             #line hidden
             
-            #line 95 "requestmod_request_report.aspx"
+            #line 95 "Request_Report.aspx"
             __ctrl.Background = __background_control548;
             
             #line default
@@ -234,13 +234,13 @@ namespace ASP {
             FarPoint.Web.Spread.SheetView @__ctrl;
             @__ctrl = new FarPoint.Web.Spread.SheetView();
             
-            #line 95 "requestmod_request_report.aspx"
+            #line 95 "Request_Report.aspx"
             @__ctrl.SheetName = "Sheet1";
             
             #line default
             #line hidden
             
-            #line 95 "requestmod_request_report.aspx"
+            #line 95 "Request_Report.aspx"
             @__ctrl.SelectionBackColor = System.Drawing.Color.CadetBlue;
             
             #line default
@@ -252,13 +252,13 @@ namespace ASP {
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void __BuildControl__control549(FarPoint.Web.Spread.SheetViewCollection __ctrl) {
             
-            #line 95 "requestmod_request_report.aspx"
+            #line 95 "Request_Report.aspx"
             FarPoint.Web.Spread.SheetView __sheetview_control550 = this.__BuildControl__control550();
             
             #line default
             #line hidden
 
-            #line 95 "requestmod_request_report.aspx"
+            #line 95 "Request_Report.aspx"
             __ctrl.Add(__sheetview_control550);
             
             #line default
@@ -272,81 +272,81 @@ namespace ASP {
             @__ctrl = new FarPoint.Web.Spread.FpSpread();
             this.fsstaff = @__ctrl;
             
-            #line 95 "requestmod_request_report.aspx"
+            #line 95 "Request_Report.aspx"
             ((System.Web.UI.Control)@__ctrl).TemplateControl = this;
             
             #line default
             #line hidden
             
-            #line 95 "requestmod_request_report.aspx"
+            #line 95 "Request_Report.aspx"
             ((System.Web.UI.Control)@__ctrl).ApplyStyleSheetSkin(this.Page);
             
             #line default
             #line hidden
 
-            #line 95 "requestmod_request_report.aspx"
+            #line 95 "Request_Report.aspx"
             ((System.Web.UI.Control)@__ctrl).ID = "fsstaff";
             
             #line default
             #line hidden
 
-            #line 95 "requestmod_request_report.aspx"
+            #line 95 "Request_Report.aspx"
             @__ctrl.ActiveSheetViewIndex = 0;
             
             #line default
             #line hidden
             
-            #line 95 "requestmod_request_report.aspx"
+            #line 95 "Request_Report.aspx"
             ((System.Web.UI.WebControls.WebControl)@__ctrl).Height = new System.Web.UI.WebControls.Unit(300D, System.Web.UI.WebControls.UnitType.Pixel);
             
             #line default
             #line hidden
             
-            #line 95 "requestmod_request_report.aspx"
+            #line 95 "Request_Report.aspx"
             ((System.Web.UI.WebControls.WebControl)@__ctrl).Width = new System.Web.UI.WebControls.Unit(510D, System.Web.UI.WebControls.UnitType.Pixel);
             
             #line default
             #line hidden
             
-            #line 95 "requestmod_request_report.aspx"
+            #line 95 "Request_Report.aspx"
             @__ctrl.VerticalScrollBarPolicy = FarPoint.Web.Spread.ScrollBarPolicy.Always;
             
             #line default
             #line hidden
             
-            #line 95 "requestmod_request_report.aspx"
+            #line 95 "Request_Report.aspx"
             ((System.Web.UI.WebControls.WebControl)@__ctrl).BorderWidth = new System.Web.UI.WebControls.Unit(0D, System.Web.UI.WebControls.UnitType.Pixel);
             
             #line default
             #line hidden
             
-            #line 95 "requestmod_request_report.aspx"
+            #line 95 "Request_Report.aspx"
             ((System.Web.UI.Control)@__ctrl).Visible = false;
             
             #line default
             #line hidden
             
-            #line 95 "requestmod_request_report.aspx"
+            #line 95 "Request_Report.aspx"
             ((System.Web.UI.WebControls.WebControl)@__ctrl).BorderStyle = System.Web.UI.WebControls.BorderStyle.Double;
             
             #line default
             #line hidden
             
-            #line 95 "requestmod_request_report.aspx"
+            #line 95 "Request_Report.aspx"
             FarPoint.Web.Spread.CommandBarInfo __commandbar_control547 = @__ctrl.CommandBar;
             this.__BuildControl__control547(__commandbar_control547);
             
             #line default
             #line hidden
             
-            #line 95 "requestmod_request_report.aspx"
+            #line 95 "Request_Report.aspx"
             FarPoint.Web.Spread.SheetViewCollection __sheets_control549 = @__ctrl.Sheets;
             this.__BuildControl__control549(__sheets_control549);
             
             #line default
             #line hidden
 
-            #line 95 "requestmod_request_report.aspx"
+            #line 95 "Request_Report.aspx"
             @__ctrl.CellClick += new FarPoint.Web.Spread.SpreadCommandEventHandler(this.fsstaff_CellClick);
             
             #line default
@@ -359,7 +359,7 @@ namespace ASP {
         private void __BuildControl__control543(System.Web.UI.Control __ctrl) {
             System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(__ctrl));
             
-            #line 81 "requestmod_request_report.aspx"
+            #line 81 "Request_Report.aspx"
             __parser.AddParsedSubObject(this.CreateResourceBasedLiteralControl(56313, 278, true));
             
             #line default
@@ -425,13 +425,13 @@ namespace ASP {
             @__ctrl = new System.Web.UI.UpdatePanel();
             this.UpdatePanel8 = @__ctrl;
 
-            #line 80 "requestmod_request_report.aspx"
+            #line 80 "Request_Report.aspx"
             @__ctrl.ContentTemplate = new System.Web.UI.CompiledTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control543));
             
             #line default
             #line hidden
 
-            #line 79 "requestmod_request_report.aspx"
+            #line 79 "Request_Report.aspx"
             @__ctrl.ID = "UpdatePanel8";
             
             #line default
@@ -446,31 +446,31 @@ namespace ASP {
             @__ctrl = new System.Web.UI.WebControls.Button();
             this.btnstaffadd = @__ctrl;
             
-            #line 117 "requestmod_request_report.aspx"
+            #line 117 "Request_Report.aspx"
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             
             #line default
             #line hidden
             
-            #line 117 "requestmod_request_report.aspx"
+            #line 117 "Request_Report.aspx"
             @__ctrl.ID = "btnstaffadd";
             
             #line default
             #line hidden
             
-            #line 117 "requestmod_request_report.aspx"
+            #line 117 "Request_Report.aspx"
             @__ctrl.CssClass = "btn1 textbox textbox1";
             
             #line default
             #line hidden
             
-            #line 117 "requestmod_request_report.aspx"
+            #line 117 "Request_Report.aspx"
             @__ctrl.Text = "Ok";
             
             #line default
             #line hidden
 
-            #line 117 "requestmod_request_report.aspx"
+            #line 117 "Request_Report.aspx"
             @__ctrl.Click += new System.EventHandler(this.btnstaffadd_Click);
             
             #line default
@@ -485,31 +485,31 @@ namespace ASP {
             @__ctrl = new System.Web.UI.WebControls.Button();
             this.btnexitpop = @__ctrl;
             
-            #line 117 "requestmod_request_report.aspx"
+            #line 117 "Request_Report.aspx"
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             
             #line default
             #line hidden
             
-            #line 117 "requestmod_request_report.aspx"
+            #line 117 "Request_Report.aspx"
             @__ctrl.ID = "btnexitpop";
             
             #line default
             #line hidden
             
-            #line 117 "requestmod_request_report.aspx"
+            #line 117 "Request_Report.aspx"
             @__ctrl.Text = "Exit";
             
             #line default
             #line hidden
             
-            #line 117 "requestmod_request_report.aspx"
+            #line 117 "Request_Report.aspx"
             @__ctrl.CssClass = "btn1 textbox textbox1";
             
             #line default
             #line hidden
 
-            #line 117 "requestmod_request_report.aspx"
+            #line 117 "Request_Report.aspx"
             @__ctrl.Click += new System.EventHandler(this.exitpop_Click);
             
             #line default
@@ -524,26 +524,26 @@ namespace ASP {
             @__ctrl = new System.Web.UI.HtmlControls.HtmlGenericControl("div");
             this.Div22 = @__ctrl;
             
-            #line 76 "requestmod_request_report.aspx"
+            #line 76 "Request_Report.aspx"
             @__ctrl.ID = "Div22";
             
             #line default
             #line hidden
             
-            #line 76 "requestmod_request_report.aspx"
+            #line 76 "Request_Report.aspx"
             ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("class", "popupstyle popupheight");
             
             #line default
             #line hidden
             
-            #line 76 "requestmod_request_report.aspx"
+            #line 76 "Request_Report.aspx"
             @__ctrl.Visible = false;
             
             #line default
             #line hidden
             System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
             
-            #line 76 "requestmod_request_report.aspx"
+            #line 76 "Request_Report.aspx"
             __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                        "));
             
             #line default
@@ -552,7 +552,7 @@ namespace ASP {
             @__ctrl1 = this.__BuildControlImageButton3();
             __parser.AddParsedSubObject(@__ctrl1);
             
-            #line 77 "requestmod_request_report.aspx"
+            #line 77 "Request_Report.aspx"
             __parser.AddParsedSubObject(this.CreateResourceBasedLiteralControl(57611, 652, true));
             
             #line default
@@ -561,7 +561,7 @@ namespace ASP {
             @__ctrl2 = this.__BuildControlUpdatePanel8();
             __parser.AddParsedSubObject(@__ctrl2);
             
-            #line 79 "requestmod_request_report.aspx"
+            #line 79 "Request_Report.aspx"
             __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                            <br />\r\n                                            <center>\r\n                                                "));
             
             #line default
@@ -570,7 +570,7 @@ namespace ASP {
             @__ctrl3 = this.__BuildControlbtnstaffadd();
             __parser.AddParsedSubObject(@__ctrl3);
             
-            #line 117 "requestmod_request_report.aspx"
+            #line 117 "Request_Report.aspx"
             __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                                "));
             
             #line default
@@ -579,7 +579,7 @@ namespace ASP {
             @__ctrl4 = this.__BuildControlbtnexitpop();
             __parser.AddParsedSubObject(@__ctrl4);
             
-            #line 118 "requestmod_request_report.aspx"
+            #line 118 "Request_Report.aspx"
             __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                            </center>\r\n                                        </div>\r\n                                    "));
             
             #line default
@@ -594,37 +594,37 @@ namespace ASP {
             @__ctrl = new System.Web.UI.WebControls.Button();
             this.btn_reqsave = @__ctrl;
             
-            #line 68 "requestmod_request_report.aspx"
+            #line 68 "Request_Report.aspx"
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             
             #line default
             #line hidden
             
-            #line 68 "requestmod_request_report.aspx"
+            #line 68 "Request_Report.aspx"
             @__ctrl.ID = "btn_reqsave";
             
             #line default
             #line hidden
             
-            #line 68 "requestmod_request_report.aspx"
+            #line 68 "Request_Report.aspx"
             @__ctrl.Visible = true;
             
             #line default
             #line hidden
             
-            #line 68 "requestmod_request_report.aspx"
+            #line 68 "Request_Report.aspx"
             @__ctrl.CssClass = "textbox btn2";
             
             #line default
             #line hidden
             
-            #line 68 "requestmod_request_report.aspx"
+            #line 68 "Request_Report.aspx"
             @__ctrl.Text = "Save";
             
             #line default
             #line hidden
 
-            #line 68 "requestmod_request_report.aspx"
+            #line 68 "Request_Report.aspx"
             @__ctrl.Click += new System.EventHandler(this.btn_reqsave_Click);
             
             #line default
@@ -639,37 +639,37 @@ namespace ASP {
             @__ctrl = new System.Web.UI.WebControls.Button();
             this.btn_reqclear = @__ctrl;
             
-            #line 69 "requestmod_request_report.aspx"
+            #line 69 "Request_Report.aspx"
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             
             #line default
             #line hidden
             
-            #line 69 "requestmod_request_report.aspx"
+            #line 69 "Request_Report.aspx"
             @__ctrl.ID = "btn_reqclear";
             
             #line default
             #line hidden
             
-            #line 69 "requestmod_request_report.aspx"
+            #line 69 "Request_Report.aspx"
             @__ctrl.Visible = false;
             
             #line default
             #line hidden
             
-            #line 69 "requestmod_request_report.aspx"
+            #line 69 "Request_Report.aspx"
             @__ctrl.CssClass = "textbox btn2";
             
             #line default
             #line hidden
             
-            #line 69 "requestmod_request_report.aspx"
+            #line 69 "Request_Report.aspx"
             @__ctrl.Text = "Clear";
             
             #line default
             #line hidden
 
-            #line 69 "requestmod_request_report.aspx"
+            #line 69 "Request_Report.aspx"
             @__ctrl.Click += new System.EventHandler(this.btn_reqclear_Click);
             
             #line default
@@ -684,32 +684,32 @@ namespace ASP {
             @__ctrl = new System.Web.UI.WebControls.Panel();
             this.dynamictxt = @__ctrl;
             
-            #line 65 "requestmod_request_report.aspx"
+            #line 65 "Request_Report.aspx"
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             
             #line default
             #line hidden
             
-            #line 65 "requestmod_request_report.aspx"
+            #line 65 "Request_Report.aspx"
             @__ctrl.ID = "dynamictxt";
             
             #line default
             #line hidden
             
-            #line 65 "requestmod_request_report.aspx"
+            #line 65 "Request_Report.aspx"
             @__ctrl.Height = new System.Web.UI.WebControls.Unit(400D, System.Web.UI.WebControls.UnitType.Pixel);
             
             #line default
             #line hidden
             
-            #line 65 "requestmod_request_report.aspx"
+            #line 65 "Request_Report.aspx"
             @__ctrl.Width = new System.Web.UI.WebControls.Unit(300D, System.Web.UI.WebControls.UnitType.Pixel);
             
             #line default
             #line hidden
             System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
             
-            #line 65 "requestmod_request_report.aspx"
+            #line 65 "Request_Report.aspx"
             __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                    "));
             
             #line default
@@ -724,20 +724,20 @@ namespace ASP {
             @__ctrl = new System.Web.UI.HtmlControls.HtmlGenericControl("div");
             this.div_save = @__ctrl;
             
-            #line 66 "requestmod_request_report.aspx"
+            #line 66 "Request_Report.aspx"
             @__ctrl.ID = "div_save";
             
             #line default
             #line hidden
             
-            #line 66 "requestmod_request_report.aspx"
+            #line 66 "Request_Report.aspx"
             @__ctrl.Visible = false;
             
             #line default
             #line hidden
             System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
             
-            #line 66 "requestmod_request_report.aspx"
+            #line 66 "Request_Report.aspx"
             __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                    "));
             
             #line default
@@ -746,7 +746,7 @@ namespace ASP {
             @__ctrl1 = this.__BuildControlbtn_reqsave();
             __parser.AddParsedSubObject(@__ctrl1);
             
-            #line 67 "requestmod_request_report.aspx"
+            #line 67 "Request_Report.aspx"
             __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                    "));
             
             #line default
@@ -755,7 +755,7 @@ namespace ASP {
             @__ctrl2 = this.__BuildControlbtn_reqclear();
             __parser.AddParsedSubObject(@__ctrl2);
             
-            #line 68 "requestmod_request_report.aspx"
+            #line 68 "Request_Report.aspx"
             __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                    "));
             
             #line default
@@ -764,7 +764,7 @@ namespace ASP {
             @__ctrl3 = this.__BuildControldynamictxt();
             __parser.AddParsedSubObject(@__ctrl3);
             
-            #line 69 "requestmod_request_report.aspx"
+            #line 69 "Request_Report.aspx"
             __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                "));
             
             #line default
@@ -779,32 +779,32 @@ namespace ASP {
             @__ctrl = new System.Web.UI.HtmlControls.HtmlGenericControl("div");
             this.popview = @__ctrl;
             
-            #line 54 "requestmod_request_report.aspx"
+            #line 54 "Request_Report.aspx"
             @__ctrl.TemplateControl = this;
             
             #line default
             #line hidden
             
-            #line 54 "requestmod_request_report.aspx"
+            #line 54 "Request_Report.aspx"
             @__ctrl.ID = "popview";
             
             #line default
             #line hidden
             
-            #line 54 "requestmod_request_report.aspx"
+            #line 54 "Request_Report.aspx"
             ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("class", "popupstyle popupheight1");
             
             #line default
             #line hidden
             
-            #line 54 "requestmod_request_report.aspx"
+            #line 54 "Request_Report.aspx"
             @__ctrl.Visible = false;
             
             #line default
             #line hidden
             System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
             
-            #line 55 "requestmod_request_report.aspx"
+            #line 55 "Request_Report.aspx"
             __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                            "));
             
             #line default
@@ -813,7 +813,7 @@ namespace ASP {
             @__ctrl1 = this.__BuildControlimagebtnpop1();
             __parser.AddParsedSubObject(@__ctrl1);
             
-            #line 56 "requestmod_request_report.aspx"
+            #line 56 "Request_Report.aspx"
             __parser.AddParsedSubObject(this.CreateResourceBasedLiteralControl(58263, 551, true));
             
             #line default
@@ -880,43 +880,43 @@ namespace ASP {
             @__ctrl = new System.Web.UI.WebControls.ImageButton();
             this.ImageButton1 = @__ctrl;
             
-            #line 187 "requestmod_request_report.aspx"
+            #line 187 "Request_Report.aspx"
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             
             #line default
             #line hidden
             
-            #line 187 "requestmod_request_report.aspx"
+            #line 187 "Request_Report.aspx"
             @__ctrl.ID = "ImageButton1";
             
             #line default
             #line hidden
             
-            #line 187 "requestmod_request_report.aspx"
+            #line 187 "Request_Report.aspx"
             @__ctrl.Width = new System.Web.UI.WebControls.Unit(40D, System.Web.UI.WebControls.UnitType.Pixel);
             
             #line default
             #line hidden
             
-            #line 187 "requestmod_request_report.aspx"
+            #line 187 "Request_Report.aspx"
             @__ctrl.Height = new System.Web.UI.WebControls.Unit(40D, System.Web.UI.WebControls.UnitType.Pixel);
             
             #line default
             #line hidden
 
-            #line 187 "requestmod_request_report.aspx"
+            #line 187 "Request_Report.aspx"
             @__ctrl.ImageUrl = "~/images/close.png";
             
             #line default
             #line hidden
             
-            #line 187 "requestmod_request_report.aspx"
+            #line 187 "Request_Report.aspx"
             ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("Style", "height: 30px; width: 30px; position: absolute; margin-top: 8px; margin-left: 471px;");
             
             #line default
             #line hidden
 
-            #line 187 "requestmod_request_report.aspx"
+            #line 187 "Request_Report.aspx"
             @__ctrl.Click += new System.Web.UI.ImageClickEventHandler(this.btn_popcertificateclose_Click);
             
             #line default
@@ -931,25 +931,25 @@ namespace ASP {
             @__ctrl = new System.Web.UI.WebControls.TextBox();
             this.txt_certreqno = @__ctrl;
 
-            #line 210 "requestmod_request_report.aspx"
+            #line 210 "Request_Report.aspx"
             @__ctrl.ApplyStyleSheetSkin(this.Page);
 
             #line default
             #line hidden
 
-            #line 210 "requestmod_request_report.aspx"
+            #line 210 "Request_Report.aspx"
             @__ctrl.ID = "txt_certreqno";
 
             #line default
             #line hidden
 
-            #line 210 "requestmod_request_report.aspx"
+            #line 210 "Request_Report.aspx"
             @__ctrl.ReadOnly = true;
 
             #line default
             #line hidden
 
-            #line 210 "requestmod_request_report.aspx"
+            #line 210 "Request_Report.aspx"
             @__ctrl.CssClass = "newtextbox  textbox1 txtheight";
 
             #line default
@@ -964,19 +964,19 @@ namespace ASP {
             @__ctrl = new System.Web.UI.WebControls.Label();
             this.lbl_requestPK = @__ctrl;
 
-            #line 211 "requestmod_request_report.aspx"
+            #line 211 "Request_Report.aspx"
             @__ctrl.ApplyStyleSheetSkin(this.Page);
 
             #line default
             #line hidden
 
-            #line 211 "requestmod_request_report.aspx"
+            #line 211 "Request_Report.aspx"
             @__ctrl.ID = "lbl_requestPK";
 
             #line default
             #line hidden
 
-            #line 211 "requestmod_request_report.aspx"
+            #line 211 "Request_Report.aspx"
             @__ctrl.Visible = false;
 
             #line default
@@ -991,25 +991,25 @@ namespace ASP {
             @__ctrl = new System.Web.UI.WebControls.TextBox();
             this.txt_certreqdate = @__ctrl;
 
-            #line 220 "requestmod_request_report.aspx"
+            #line 220 "Request_Report.aspx"
             @__ctrl.ApplyStyleSheetSkin(this.Page);
 
             #line default
             #line hidden
 
-            #line 220 "requestmod_request_report.aspx"
+            #line 220 "Request_Report.aspx"
             @__ctrl.ID = "txt_certreqdate";
 
             #line default
             #line hidden
 
-            #line 220 "requestmod_request_report.aspx"
+            #line 220 "Request_Report.aspx"
             @__ctrl.ReadOnly = true;
 
             #line default
             #line hidden
 
-            #line 220 "requestmod_request_report.aspx"
+            #line 220 "Request_Report.aspx"
             @__ctrl.CssClass = "newtextbox  textbox1 txtheight";
 
             #line default
@@ -1024,13 +1024,13 @@ namespace ASP {
             @__ctrl = new System.Web.UI.WebControls.Label();
             this.lbl_certname = @__ctrl;
 
-            #line 227 "requestmod_request_report.aspx"
+            #line 227 "Request_Report.aspx"
             @__ctrl.ApplyStyleSheetSkin(this.Page);
 
             #line default
             #line hidden
 
-            #line 227 "requestmod_request_report.aspx"
+            #line 227 "Request_Report.aspx"
             @__ctrl.ID = "lbl_certname";
 
             #line default
@@ -1045,19 +1045,19 @@ namespace ASP {
             @__ctrl = new System.Web.UI.WebControls.Label();
             this.lbl_certRollnoT = @__ctrl;
 
-            #line 230 "requestmod_request_report.aspx"
+            #line 230 "Request_Report.aspx"
             @__ctrl.ApplyStyleSheetSkin(this.Page);
 
             #line default
             #line hidden
 
-            #line 230 "requestmod_request_report.aspx"
+            #line 230 "Request_Report.aspx"
             @__ctrl.ID = "lbl_certRollnoT";
 
             #line default
             #line hidden
             
-            #line 230 "requestmod_request_report.aspx"
+            #line 230 "Request_Report.aspx"
             @__ctrl.Text = "Roll No";
             
             #line default
@@ -1072,7 +1072,7 @@ namespace ASP {
             @__ctrl = new System.Web.UI.HtmlControls.HtmlTableCell("td");
             System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
             
-            #line 231 "requestmod_request_report.aspx"
+            #line 231 "Request_Report.aspx"
             __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                            "));
 
             #line default
@@ -1081,7 +1081,7 @@ namespace ASP {
             @__ctrl1 = this.__BuildControllbl_certRollnoT();
             __parser.AddParsedSubObject(@__ctrl1);
 
-            #line 232 "requestmod_request_report.aspx"
+            #line 232 "Request_Report.aspx"
             __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                        "));
             
             #line default
@@ -1096,13 +1096,13 @@ namespace ASP {
             @__ctrl = new System.Web.UI.WebControls.Label();
             this.lbl_certRollno = @__ctrl;
 
-            #line 234 "requestmod_request_report.aspx"
+            #line 234 "Request_Report.aspx"
             @__ctrl.ApplyStyleSheetSkin(this.Page);
 
             #line default
             #line hidden
 
-            #line 234 "requestmod_request_report.aspx"
+            #line 234 "Request_Report.aspx"
             @__ctrl.ID = "lbl_certRollno";
 
             #line default
@@ -1117,7 +1117,7 @@ namespace ASP {
             @__ctrl = new System.Web.UI.HtmlControls.HtmlTableCell("td");
             System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
             
-            #line 235 "requestmod_request_report.aspx"
+            #line 235 "Request_Report.aspx"
             __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                            "));
 
             #line default
@@ -1126,7 +1126,7 @@ namespace ASP {
             @__ctrl1 = this.__BuildControllbl_certRollno();
             __parser.AddParsedSubObject(@__ctrl1);
             
-            #line 236 "requestmod_request_report.aspx"
+            #line 236 "Request_Report.aspx"
             __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                        "));
             
             #line default
@@ -1138,25 +1138,25 @@ namespace ASP {
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void __BuildControl__control551(System.Web.UI.HtmlControls.HtmlTableCellCollection __ctrl) {
             
-            #line 230 "requestmod_request_report.aspx"
+            #line 230 "Request_Report.aspx"
             global::System.Web.UI.HtmlControls.HtmlTableCell __control552 = @__BuildControl__control552();
             
             #line default
             #line hidden
 
-            #line 230 "requestmod_request_report.aspx"
+            #line 230 "Request_Report.aspx"
             __ctrl.Add(__control552);
             
             #line default
             #line hidden
             
-            #line 234 "requestmod_request_report.aspx"
+            #line 234 "Request_Report.aspx"
             global::System.Web.UI.HtmlControls.HtmlTableCell __control553 = @__BuildControl__control553();
             
             #line default
             #line hidden
 
-            #line 234 "requestmod_request_report.aspx"
+            #line 234 "Request_Report.aspx"
             __ctrl.Add(__control553);
             
             #line default
@@ -1170,19 +1170,19 @@ namespace ASP {
             @__ctrl = new System.Web.UI.HtmlControls.HtmlTableRow();
             this.tr_certRollno = @__ctrl;
 
-            #line 229 "requestmod_request_report.aspx"
+            #line 229 "Request_Report.aspx"
             @__ctrl.ID = "tr_certRollno";
 
             #line default
             #line hidden
 
-            #line 229 "requestmod_request_report.aspx"
+            #line 229 "Request_Report.aspx"
             @__ctrl.Visible = false;
 
             #line default
             #line hidden
             
-            #line 229 "requestmod_request_report.aspx"
+            #line 229 "Request_Report.aspx"
             global::System.Web.UI.HtmlControls.HtmlTableCellCollection __cells_control551 = @__ctrl.Cells;
             
             #line default
@@ -1198,19 +1198,19 @@ namespace ASP {
             @__ctrl = new System.Web.UI.WebControls.Label();
             this.lbl_certRegnoT = @__ctrl;
 
-            #line 239 "requestmod_request_report.aspx"
+            #line 239 "Request_Report.aspx"
             @__ctrl.ApplyStyleSheetSkin(this.Page);
 
             #line default
             #line hidden
 
-            #line 239 "requestmod_request_report.aspx"
+            #line 239 "Request_Report.aspx"
             @__ctrl.ID = "lbl_certRegnoT";
 
             #line default
             #line hidden
             
-            #line 239 "requestmod_request_report.aspx"
+            #line 239 "Request_Report.aspx"
             @__ctrl.Text = "Reg No";
             
             #line default
@@ -1225,7 +1225,7 @@ namespace ASP {
             @__ctrl = new System.Web.UI.HtmlControls.HtmlTableCell("td");
             System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
             
-            #line 240 "requestmod_request_report.aspx"
+            #line 240 "Request_Report.aspx"
             __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                            "));
 
             #line default
@@ -1234,7 +1234,7 @@ namespace ASP {
             @__ctrl1 = this.__BuildControllbl_certRegnoT();
             __parser.AddParsedSubObject(@__ctrl1);
             
-            #line 241 "requestmod_request_report.aspx"
+            #line 241 "Request_Report.aspx"
             __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                        "));
             
             #line default
@@ -1249,13 +1249,13 @@ namespace ASP {
             @__ctrl = new System.Web.UI.WebControls.Label();
             this.lbl_certRegno = @__ctrl;
 
-            #line 243 "requestmod_request_report.aspx"
+            #line 243 "Request_Report.aspx"
             @__ctrl.ApplyStyleSheetSkin(this.Page);
 
             #line default
             #line hidden
 
-            #line 243 "requestmod_request_report.aspx"
+            #line 243 "Request_Report.aspx"
             @__ctrl.ID = "lbl_certRegno";
 
             #line default
@@ -1270,7 +1270,7 @@ namespace ASP {
             @__ctrl = new System.Web.UI.HtmlControls.HtmlTableCell("td");
             System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
             
-            #line 244 "requestmod_request_report.aspx"
+            #line 244 "Request_Report.aspx"
             __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                            "));
 
             #line default
@@ -1279,7 +1279,7 @@ namespace ASP {
             @__ctrl1 = this.__BuildControllbl_certRegno();
             __parser.AddParsedSubObject(@__ctrl1);
             
-            #line 245 "requestmod_request_report.aspx"
+            #line 245 "Request_Report.aspx"
             __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                        "));
             
             #line default
@@ -1291,25 +1291,25 @@ namespace ASP {
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void __BuildControl__control554(System.Web.UI.HtmlControls.HtmlTableCellCollection __ctrl) {
             
-            #line 239 "requestmod_request_report.aspx"
+            #line 239 "Request_Report.aspx"
             global::System.Web.UI.HtmlControls.HtmlTableCell __control555 = @__BuildControl__control555();
             
             #line default
             #line hidden
 
-            #line 239 "requestmod_request_report.aspx"
+            #line 239 "Request_Report.aspx"
             __ctrl.Add(__control555);
             
             #line default
             #line hidden
             
-            #line 243 "requestmod_request_report.aspx"
+            #line 243 "Request_Report.aspx"
             global::System.Web.UI.HtmlControls.HtmlTableCell __control556 = @__BuildControl__control556();
             
             #line default
             #line hidden
 
-            #line 243 "requestmod_request_report.aspx"
+            #line 243 "Request_Report.aspx"
             __ctrl.Add(__control556);
             
             #line default
@@ -1323,19 +1323,19 @@ namespace ASP {
             @__ctrl = new System.Web.UI.HtmlControls.HtmlTableRow();
             this.tr_certRegno = @__ctrl;
 
-            #line 238 "requestmod_request_report.aspx"
+            #line 238 "Request_Report.aspx"
             @__ctrl.ID = "tr_certRegno";
 
             #line default
             #line hidden
 
-            #line 238 "requestmod_request_report.aspx"
+            #line 238 "Request_Report.aspx"
             @__ctrl.Visible = false;
 
             #line default
             #line hidden
             
-            #line 238 "requestmod_request_report.aspx"
+            #line 238 "Request_Report.aspx"
             global::System.Web.UI.HtmlControls.HtmlTableCellCollection __cells_control554 = @__ctrl.Cells;
             
             #line default
@@ -1351,19 +1351,19 @@ namespace ASP {
             @__ctrl = new System.Web.UI.WebControls.Label();
             this.lbl_certadmissoinnoT = @__ctrl;
 
-            #line 247 "requestmod_request_report.aspx"
+            #line 247 "Request_Report.aspx"
             @__ctrl.ApplyStyleSheetSkin(this.Page);
 
             #line default
             #line hidden
 
-            #line 247 "requestmod_request_report.aspx"
+            #line 247 "Request_Report.aspx"
             @__ctrl.ID = "lbl_certadmissoinnoT";
 
             #line default
             #line hidden
             
-            #line 247 "requestmod_request_report.aspx"
+            #line 247 "Request_Report.aspx"
             @__ctrl.Text = "Admission No";
             
             #line default
@@ -1378,7 +1378,7 @@ namespace ASP {
             @__ctrl = new System.Web.UI.HtmlControls.HtmlTableCell("td");
             System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
             
-            #line 248 "requestmod_request_report.aspx"
+            #line 248 "Request_Report.aspx"
             __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                            "));
 
             #line default
@@ -1387,7 +1387,7 @@ namespace ASP {
             @__ctrl1 = this.__BuildControllbl_certadmissoinnoT();
             __parser.AddParsedSubObject(@__ctrl1);
             
-            #line 249 "requestmod_request_report.aspx"
+            #line 249 "Request_Report.aspx"
             __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                        "));
             
             #line default
@@ -1402,13 +1402,13 @@ namespace ASP {
             @__ctrl = new System.Web.UI.WebControls.Label();
             this.lbl_certadmissoinno = @__ctrl;
 
-            #line 251 "requestmod_request_report.aspx"
+            #line 251 "Request_Report.aspx"
             @__ctrl.ApplyStyleSheetSkin(this.Page);
 
             #line default
             #line hidden
 
-            #line 251 "requestmod_request_report.aspx"
+            #line 251 "Request_Report.aspx"
             @__ctrl.ID = "lbl_certadmissoinno";
 
             #line default
@@ -1423,7 +1423,7 @@ namespace ASP {
             @__ctrl = new System.Web.UI.HtmlControls.HtmlTableCell("td");
             System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
             
-            #line 252 "requestmod_request_report.aspx"
+            #line 252 "Request_Report.aspx"
             __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                            "));
 
             #line default
@@ -1432,7 +1432,7 @@ namespace ASP {
             @__ctrl1 = this.__BuildControllbl_certadmissoinno();
             __parser.AddParsedSubObject(@__ctrl1);
             
-            #line 253 "requestmod_request_report.aspx"
+            #line 253 "Request_Report.aspx"
             __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                        "));
             
             #line default
@@ -1444,25 +1444,25 @@ namespace ASP {
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void __BuildControl__control557(System.Web.UI.HtmlControls.HtmlTableCellCollection __ctrl) {
             
-            #line 247 "requestmod_request_report.aspx"
+            #line 247 "Request_Report.aspx"
             global::System.Web.UI.HtmlControls.HtmlTableCell __control558 = @__BuildControl__control558();
             
             #line default
             #line hidden
 
-            #line 247 "requestmod_request_report.aspx"
+            #line 247 "Request_Report.aspx"
             __ctrl.Add(__control558);
             
             #line default
             #line hidden
             
-            #line 251 "requestmod_request_report.aspx"
+            #line 251 "Request_Report.aspx"
             global::System.Web.UI.HtmlControls.HtmlTableCell __control559 = @__BuildControl__control559();
             
             #line default
             #line hidden
 
-            #line 251 "requestmod_request_report.aspx"
+            #line 251 "Request_Report.aspx"
             __ctrl.Add(__control559);
             
             #line default
@@ -1476,19 +1476,19 @@ namespace ASP {
             @__ctrl = new System.Web.UI.HtmlControls.HtmlTableRow();
             this.tr_certAdmissionno = @__ctrl;
 
-            #line 246 "requestmod_request_report.aspx"
+            #line 246 "Request_Report.aspx"
             @__ctrl.ID = "tr_certAdmissionno";
 
             #line default
             #line hidden
 
-            #line 246 "requestmod_request_report.aspx"
+            #line 246 "Request_Report.aspx"
             @__ctrl.Visible = false;
 
             #line default
             #line hidden
             
-            #line 246 "requestmod_request_report.aspx"
+            #line 246 "Request_Report.aspx"
             global::System.Web.UI.HtmlControls.HtmlTableCellCollection __cells_control557 = @__ctrl.Cells;
             
             #line default
