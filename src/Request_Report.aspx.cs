@@ -98,9 +98,8 @@ public partial class Request_Report : System.Web.UI.Page
     {
 
 
-        DataTable dt2 = new DataTable();
         query = "select ItemCode,ItemName,Measure from Rawmaterial_Mast where ItemCode in (select ItemCode  from IndentRequest_Transaction where RequestNo='" + SqlText(SessionReqNo) + "' and RequestFrmCode='" + SqlText(Session_ReqFrmCode) + "' and DepartmentCd='" + SqlText(txt_dept.Text) + "') and Own_Item <> '1' and (MenuName <> 'STORES - CONSUMABLES' or MenuName = 'SPARES ENGINEERING' or MenuName = 'SPARES ELECTRICAL' or MenuName = 'SPARES UTILITIES' or MenuName = 'SPARES INSTRUMENTATION')";
-        dt2 = objdata.RptEmployeeMultipleDetails(query);
+        DataTable dt2 = objdata.RptEmployeeMultipleDetails(query);
         if (dt2.Rows.Count > 0)
         {
             SelectdptGrid.DataSource = dt2;
@@ -111,8 +110,7 @@ public partial class Request_Report : System.Web.UI.Page
                 txt.Text = dt2.Rows[i - 1]["ItemCode"].ToString();
 
                 string checkquery = "select * from MasterUpDown where ToItemCode='" + SqlText(txt.Text) + "'";
-                DataTable checkdt = new DataTable();
-                checkdt = objdata.RptEmployeeMultipleDetails(checkquery);
+                DataTable checkdt = objdata.RptEmployeeMultipleDetails(checkquery);
                 if (checkdt.Rows.Count > 0)
                 {
                     upall();
@@ -127,15 +125,14 @@ public partial class Request_Report : System.Web.UI.Page
     {
         if (txt_dept.Text != "")
         {
-            DataTable dt2 = new DataTable();
             query = "select d.departmentcd,um.UserName,ir.reqdate,ir.requiredfor,ir.requestdocume,w.ShopName from IndentRequest_Transaction ir left Outer join Department_Reference d on d.DepartmentNm=ir.DepartmentCd left outer join usermaster um on um.UserCode=ir.RequestPlaceCode left outer join shop_place w on w.locationcode=um.UserCode where ir.RequestNo='" + SqlText(SessionReqNo) + "' and ir.RequestFrmCode='" + SqlText(Session_ReqFrmCode) + "' and  ir.DepartmentCd='" + SqlText(txt_dept.Text) + "'";
-            dt2 = objdata.RptEmployeeMultipleDetails(query);
+            DataTable dt2 = objdata.RptEmployeeMultipleDetails(query);
             if (dt2.Rows.Count > 0)
             {
                 string req_by = dt2.Rows[0]["departmentcd"].ToString();
                 if (req_by == "1")
                 {
-                    Lbl_Req_Loc.Text = (dt2.Rows[0]["ShopName"]).ToString();
+                    Lbl_Req_Loc.Text = dt2.Rows[0]["ShopName"].ToString();
                 }
             }
         }
@@ -163,14 +160,10 @@ public partial class Request_Report : System.Web.UI.Page
     {
         div_report.Visible = true;
 
-        BALDataAccess objdata = new BALDataAccess();
-        string SSQL = "";
-
         //Get Company Name and Address for Reports
 
-        SSQL = "select CompName,CompAddr1,CompAddr2,Cname from Company_Mst where Ccode = '" + SqlText(SessionCcode) + "'";
-        DataTable dtOrgDT = new DataTable();
-        dtOrgDT = objdata.RptEmployeeMultipleDetails(SSQL);
+        string SSQL = "select CompName,CompAddr1,CompAddr2,Cname from Company_Mst where Ccode = '" + SqlText(SessionCcode) + "'";
+        DataTable dtOrgDT = objdata.RptEmployeeMultipleDetails(SSQL);
 
         if (dtOrgDT.Rows.Count > 0)
         {
@@ -179,8 +172,7 @@ public partial class Request_Report : System.Web.UI.Page
             string RequestDocname = "";
             string RequestDt = "";
             SSQL = "select * from IndentMaster   Where RequestNo='" + SqlText(ReqNo) + "' And RequestFrmCode='" + SqlText(Session_ReqFrmCode) + "' And RequestPlaceCode = '" + SqlText(Session_RequestedPlace) + "'";
-            DataTable dtexps = new DataTable();
-            dtexps = objdata.RptEmployeeMultipleDetails(SSQL);
+            DataTable dtexps = objdata.RptEmployeeMultipleDetails(SSQL);
 
             if (dtexps.Rows.Count > 0)
             {
@@ -198,32 +190,15 @@ public partial class Request_Report : System.Web.UI.Page
             if (SelectdptGrid.Rows.Count > 0)
             {
                 DataTable dt = new DataTable();
-                DataColumn dID = new DataColumn("SNO", typeof(int));
-                dt.Columns.Add(dID);
-
-                DataColumn department = new DataColumn("RequestNo", typeof(string));
-                dt.Columns.Add(department);
-
-                DataColumn linename = new DataColumn("RequestDate", typeof(string));
-                dt.Columns.Add(linename);
-
-                DataColumn shopname = new DataColumn("ApproveStatus", typeof(string));
-                dt.Columns.Add(shopname);
-
-                DataColumn cellname = new DataColumn("RequestDocName", typeof(string));
-                dt.Columns.Add(cellname);
-
-                DataColumn itemname = new DataColumn("Itemname", typeof(string));
-                dt.Columns.Add(itemname);
-
-                DataColumn itemmeasure = new DataColumn("ItemMeasure", typeof(string));
-                dt.Columns.Add(itemmeasure);
-
-                DataColumn qty = new DataColumn("Qty", typeof(string));
-                dt.Columns.Add(qty);
-
-                DataColumn remarks = new DataColumn("Requiredfor", typeof(string));
-                dt.Columns.Add(remarks);
+                dt.Columns.Add("SNO", typeof(int));
+                dt.Columns.Add("RequestNo", typeof(string));
+                dt.Columns.Add("RequestDate", typeof(string));
+                dt.Columns.Add("ApproveStatus", typeof(string));
+                dt.Columns.Add("RequestDocName", typeof(string));
+                dt.Columns.Add("Itemname", typeof(string));
+                dt.Columns.Add("ItemMeasure", typeof(string));
+                dt.Columns.Add("Qty", typeof(string));
+                dt.Columns.Add("Requiredfor", typeof(string));
 
                 Label lbl_itemname;
                 Label lbl_itemmeasure;
@@ -232,7 +207,7 @@ public partial class Request_Report : System.Web.UI.Page
                 for (int i = 0; i <= SelectdptGrid.Rows.Count - 1; i++)
                 {
                     dr = dt.NewRow();
-                    dr[0] = Convert.ToInt32(i + 1);
+                    dr[0] = i + 1;
                     dr[1] = txt_reqno.Text;
                     dr[2] = RequestDt;
                     dr[3] = Special_Instruc;

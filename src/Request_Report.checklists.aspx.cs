@@ -22,17 +22,17 @@ public partial class Request_Report : System.Web.UI.Page
 
         if (cb_depts.Checked == true)
         {
-            for (int attn = 0; attn < cbl_depts.Items.Count; attn++)
+            for (int i = 0; i < cbl_depts.Items.Count; i++)
             {
-                cbl_depts.Items[attn].Selected = true;
+                cbl_depts.Items[i].Selected = true;
             }
-            txt_depts.Text = "Department(" + (cbl_depts.Items.Count) + ")";
+            txt_depts.Text = "Department(" + cbl_depts.Items.Count + ")";
         }
         else
         {
-            for (int attn = 0; attn < cbl_depts.Items.Count; attn++)
+            for (int i = 0; i < cbl_depts.Items.Count; i++)
             {
-                cbl_depts.Items[attn].Selected = false;
+                cbl_depts.Items[i].Selected = false;
             }
             txt_depts.Text = "--Select--";
         }
@@ -44,18 +44,18 @@ public partial class Request_Report : System.Web.UI.Page
 
         txt_depts.Text = "--Select--";
         cb_depts.Checked = false;
-        int cout = 0;
-        for (int attn = 0; attn < cbl_depts.Items.Count; attn++)
+        int count = 0;
+        for (int i = 0; i < cbl_depts.Items.Count; i++)
         {
-            if (cbl_depts.Items[attn].Selected == true)
+            if (cbl_depts.Items[i].Selected == true)
             {
-                cout = cout + 1;
+                count = count + 1;
             }
         }
-        if (cout > 0)
+        if (count > 0)
         {
-            txt_depts.Text = "Department(" + cout + ")";
-            if (cout == cbl_depts.Items.Count)
+            txt_depts.Text = "Department(" + count + ")";
+            if (count == cbl_depts.Items.Count)
             {
                 cb_depts.Checked = true;
             }
@@ -74,7 +74,7 @@ public partial class Request_Report : System.Web.UI.Page
             {
                 cbl_desig.Items[i].Selected = true;
             }
-            txt_desig.Text = "Designation(" + cbl_desig.Items.Count.ToString() + ")";
+            txt_desig.Text = "Designation(" + cbl_desig.Items.Count + ")";
         }
         else
         {
@@ -92,24 +92,24 @@ public partial class Request_Report : System.Web.UI.Page
 
         cb_desig.Checked = false;
         txt_desig.Text = "---Select ---";
-        int cout = 0;
+        int count = 0;
         for (int i = 0; i < cbl_desig.Items.Count; i++)
         {
             if (cbl_desig.Items[i].Selected == true)
             {
-                cout = cout + 1;
+                count = count + 1;
             }
         }
-        if (cout > 0)
+        if (count > 0)
         {
-            if (cout == 1)
+            if (count == 1)
             {
-                txt_desig.Text = "Designation(" + cout + ")";
+                txt_desig.Text = "Designation(" + count + ")";
             }
             else
             {
-                txt_desig.Text = "Designation(" + cout + ")";
-                if (cout == cbl_desig.Items.Count)
+                txt_desig.Text = "Designation(" + count + ")";
+                if (count == cbl_desig.Items.Count)
                 {
                     cb_desig.Checked = true;
                 }
@@ -132,7 +132,7 @@ public partial class Request_Report : System.Web.UI.Page
             {
                 cbl_staffcat.Items[i].Selected = true;
             }
-            txt_staffcat.Text = "Staff Category(" + cbl_staffcat.Items.Count.ToString() + ")";
+            txt_staffcat.Text = "Staff Category(" + cbl_staffcat.Items.Count + ")";
         }
         else
         {
@@ -156,24 +156,24 @@ public partial class Request_Report : System.Web.UI.Page
         {
             cbl_stafftyp.Items.Clear();
         }
-        int cout = 0;
+        int count = 0;
         for (int i = 0; i < cbl_staffcat.Items.Count; i++)
         {
             if (cbl_staffcat.Items[i].Selected == true)
             {
-                cout = cout + 1;
+                count = count + 1;
             }
         }
-        if (cout > 0)
+        if (count > 0)
         {
-            if (cout == 1)
+            if (count == 1)
             {
-                txt_staffcat.Text = "Staff Category(" + cout + ")";
+                txt_staffcat.Text = "Staff Category(" + count + ")";
             }
             else
             {
-                txt_staffcat.Text = "Staff Category(" + cout + ")";
-                if (cout == cbl_staffcat.Items.Count)
+                txt_staffcat.Text = "Staff Category(" + count + ")";
+                if (count == cbl_staffcat.Items.Count)
                 {
                     cb_staffcat.Checked = true;
                 }
@@ -198,7 +198,7 @@ public partial class Request_Report : System.Web.UI.Page
             {
                 cbl_stafftyp.Items[i].Selected = true;
             }
-            txt_stafftyp.Text = "Staff Type(" + cbl_stafftyp.Items.Count.ToString() + ")";
+            txt_stafftyp.Text = "Staff Type(" + cbl_stafftyp.Items.Count + ")";
         }
         else
         {
@@ -215,24 +215,24 @@ public partial class Request_Report : System.Web.UI.Page
 
         cb_stafftyp.Checked = false;
         txt_stafftyp.Text = "---Select ---";
-        int cout = 0;
+        int count = 0;
         for (int i = 0; i < cbl_stafftyp.Items.Count; i++)
         {
             if (cbl_stafftyp.Items[i].Selected == true)
             {
-                cout = cout + 1;
+                count = count + 1;
             }
         }
-        if (cout > 0)
+        if (count > 0)
         {
-            if (cout == 1)
+            if (count == 1)
             {
-                txt_stafftyp.Text = "Staff Type(" + cout + ")";
+                txt_stafftyp.Text = "Staff Type(" + count + ")";
             }
             else
             {
-                txt_stafftyp.Text = "Staff Type(" + cout + ")";
-                if (cout == cbl_stafftyp.Items.Count)
+                txt_stafftyp.Text = "Staff Type(" + count + ")";
+                if (count == cbl_stafftyp.Items.Count)
                 {
                     cb_stafftyp.Checked = true;
                 }

@@ -62,7 +62,7 @@ public partial class Request_Report : System.Web.UI.Page
         if (!IsPostBack)
         {
             binddropdata();
-            colcode = ddlcollege.SelectedValue.ToString();
+            colcode = ddlcollege.SelectedValue;
             staffflag = false;
 
             bindsearch();
@@ -72,14 +72,14 @@ public partial class Request_Report : System.Web.UI.Page
 
     public void binddropdata()
     {
-        if (RstaffCode.ToString() == "SA")
+        if (RstaffCode == "SA")
         {
 
         }
         else
         {
             string selectquery = "select distinct r.roompk,r.roomname,rq.Fromdate,rq.Todate,s.Stafftype,sq.staffcode,sq.De5"+
-                        " from RoomRequest_QFunction rq,RoomRequest_Qfunstaff sq,Room_Detail r,Staffmaster s where r.Roompk=rq.Roompk and rq.QfunValuePk=sq.QfunvaluepkRef and rq.QfunValuePk='" + SqlValue(rquestno.ToString()) + "'"+
+                        " from RoomRequest_QFunction rq,RoomRequest_Qfunstaff sq,Room_Detail r,Staffmaster s where r.Roompk=rq.Roompk and rq.QfunValuePk=sq.QfunvaluepkRef and rq.QfunValuePk='" + SqlValue(rquestno) + "'"+
                         " and int1=1 and s.staff_code=sq.staffcode";
             DataSet dtrec = dacces.select_method_wo_parameter(selectquery, "Text");
             if (staffflag==false && dtrec.Tables[0].Rows.Count > 0)
@@ -129,21 +129,21 @@ public partial class Request_Report : System.Web.UI.Page
     }
     public void bindsearch()
     {
-        if (RstaffCode.ToString() == "SA")
+        if (RstaffCode == "SA")
         {
 
         }
         else
         {
-            if (ddlstaff.SelectedValue.ToString() == "1")
+            if (ddlstaff.SelectedValue == "1")
             {
                 string selectquery = "select distinct r.roompk,r.roomname,rq.Fromdate,rq.Todate,s.Stafftype,sq.staffcode,sq.De5" +
-                " from RoomRequest_QFunction rq,RoomRequest_Qfunstaff sq,Room_Detail r,Staffmaster s where r.Roompk=rq.Roompk and rq.QfunValuePk=sq.QfunvaluepkRef and rq.QfunValuePk='" + SqlValue(rquestno.ToString()) + "'" +
+                " from RoomRequest_QFunction rq,RoomRequest_Qfunstaff sq,Room_Detail r,Staffmaster s where r.Roompk=rq.Roompk and rq.QfunValuePk=sq.QfunvaluepkRef and rq.QfunValuePk='" + SqlValue(rquestno) + "'" +
                 " and int1=1 and s.staff_code=sq.staffcode";
                 DataSet dsgrid = dacces.select_method_wo_parameter(selectquery, "Text");
                 if (dsgrid.Tables[0].Rows.Count == 0)
                     return;
-                colcode = ddlcollege.SelectedItem.Value.ToString();
+                colcode = ddlcollege.SelectedItem.Value;
 
 
                 DataSet dscollege = da.select_method(collegeq, hat, "Text");
@@ -186,15 +186,15 @@ public partial class Request_Report : System.Web.UI.Page
                     ddl_design.DataBind();
                 }
             }
-            else if (ddlstaff.SelectedValue.ToString() == "0")
+            else if (ddlstaff.SelectedValue == "0")
             {
                 string query = "select staffcategory from hrdept_master where college_code ='" + SqlValue(colcode) + "'";
                 object getValue = da.GetFunction(query);
                 string category = getValue.ToString();
             }
-            else if (ddlstaff.SelectedValue.ToString() == "2")
+            else if (ddlstaff.SelectedValue == "2")
             { }
-            else if (ddlstaff.SelectedValue.ToString() == "3")
+            else if (ddlstaff.SelectedValue == "3")
             { }
         }
     }
@@ -259,7 +259,7 @@ public partial class Request_Report : System.Web.UI.Page
             Div1.Visible = true;
             string quanty = "", co = "", name = "";
 
-            string sql = "select ItemCode,ItemHeaderCode,Quantity,Reman from RoomRequest_Item where Roompk='" + SqlValue(Rroom.ToString()) + "' and QfunValuePkRef='" + SqlValue(rquestno.ToString()) + "'";
+            string sql = "select ItemCode,ItemHeaderCode,Quantity,Reman from RoomRequest_Item where Roompk='" + SqlValue(Rroom) + "' and QfunValuePkRef='" + SqlValue(rquestno) + "'";
             DataSet ds = dacces.select_method_wo_parameter(sql, "Text");
             if (ds.Tables[0].Rows.Count > 0)
             {
@@ -270,7 +270,7 @@ public partial class Request_Report : System.Web.UI.Page
         }
 
     }
-    public void GenericTemplate(System.Web.UI.Control Container, string HeaderText, string TYpe, int index)
+    public void GenericTemplate(System.Web.UI.Control Container, string HeaderText, string Type, int index)
     {
         try
         {
@@ -290,11 +290,11 @@ public partial class Request_Report : System.Web.UI.Page
                     if (hRAttribute.Length == 1)
                     {
 
-                        hratted = " || -" + hRAttribute[0].ToString();
+                        hratted = " || -" + hRAttribute[0];
                     }
                     else
                     {
-                        hratted = "-" + hRAttribute[1].ToString() + " || ";
+                        hratted = "-" + hRAttribute[1] + " || ";
                     }
                 }
                 #endregion
@@ -339,7 +339,7 @@ public partial class Request_Report : System.Web.UI.Page
 
                 int oddrowsadd = 0;
                 if (Istimetable == true)
-                    oddrowsadd = Convert.ToInt32(txt_oddrow.Text.ToString());
+                    oddrowsadd = Convert.ToInt32(txt_oddrow.Text);
                 else
                     oddrowsadd = 0;
                 for (int i = oddrowsadd - 1; i >= 0; i--)
@@ -368,10 +368,10 @@ public partial class Request_Report : System.Web.UI.Page
                     r2.Cells.Add(r4);
                     row.Rows.Add(r2);
 
-                    UserControl a = (UserControl)ucElective(i, clg, TYpe);
+                    Control elective = ucElective(i, clg, Type);
                     TableCell r6 = new TableCell();
-                    TblGridFloat.Add(a);
-                    r6.Controls.Add(a);
+                    TblGridFloat.Add(elective);
+                    r6.Controls.Add(elective);
                     r2.Cells.Add(r6);
 
                     row.Rows.Add(r2);
@@ -398,8 +398,7 @@ public partial class Request_Report : System.Web.UI.Page
         string college_code = Session["collegecode"].ToString();
 
         DataTable dtnew1 = new DataTable();
-        int columncount = 0;
-        columncount = dtnew1.Columns.Count;
+        int columncount = dtnew1.Columns.Count;
         dtnew1.Columns.Add("Staff");
         dtnew1.Columns.Add("S.No");
         dtnew1.Columns.Add("Item Name");
@@ -442,7 +441,7 @@ public partial class Request_Report : System.Web.UI.Page
     }
     public void bindparticularvalue()
     {
-        colcode = ddlcollege.SelectedValue.ToString();
+        colcode = ddlcollege.SelectedValue;
 
         string query = "select staffcategory from hrdept_master where college_code ='" + SqlValue(colcode) + "'";
         object getValue = da.GetFunction(query);
@@ -457,15 +456,14 @@ public partial class Request_Report : System.Web.UI.Page
         {
             if (latestrecqueue == true)
             {
-                DataSet dsFunction;
-                dsFunction = da.select_method("Get_ItemCode", hat, "sp");
+                DataSet dsFunction = da.select_method("Get_ItemCode", hat, "sp");
                 if (dsFunction.Tables[0].Rows.Count > 0)
                 {
                     string get_code1 = dsFunction.Tables[0].Rows[0]["ItemCode"].ToString();
                     if (get_code1.Trim().ToLower() != "system.data.datarow")
                     {
                         string itemquery = "select distinct ih.Itemheadername,i.itemcode,i.quantity,i.timegivenFor,i.timerequst from Itemheader_Master ih,RoomRequest_Item i where ih.itemheadercode = i.ItemHeaderCode and i.ItemCode in(" + get_code1 + ")" +
-                        " and ih.Itemheadername in('Basic content','Oral','Practicals','Quantity') and i.QfunValuePkRef='" + SqlValue(rquestno.ToString()) + "'";
+                        " and ih.Itemheadername in('Basic content','Oral','Practicals','Quantity') and i.QfunValuePkRef='" + SqlValue(rquestno) + "'";
                         DataSet ds = da.select_method_wo_parameter(itemquery, "text");
 
                         if (ds.Tables[0].Rows.Count > 0)
