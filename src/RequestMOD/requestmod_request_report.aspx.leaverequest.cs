@@ -13,11 +13,6 @@ using FarPoint.Excel;
 using System.Net.NetworkInformation;
 
 
-public partial class Request_Report : System.Web.UI.Page
-{
-   
-}
-
 namespace ASP
 {
     public partial class requestmod_request_report_aspx : global::Request_Report, System.Web.IHttpHandler
