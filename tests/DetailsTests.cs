@@ -60,6 +60,7 @@ public class DetailsTests
         Assert.Equal("Kavitha Nair", browser.Value("txt_indiv1"));
         Assert.Equal("01/12/2026", browser.Value("txt_visitdate"));
         Assert.Equal(new[] { "11", "30", "AM" }, new[] { "ddl_hrs", "ddl_mins", "ddl_ampm" }.Select(browser.Value));
+        Assert.Contains("Preferred Time", browser.Page.Body.TextContent);
     }
 
     [Fact]

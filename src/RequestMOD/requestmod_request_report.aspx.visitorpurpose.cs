@@ -408,8 +408,7 @@ namespace ASP {
             @__parser.AddParsedSubObject(@__ctrl1);
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl(@"
                                                 <span style=""height: 24px"">&nbsp;
-                                                    <asp:Label ID=""Label19"" runat=""server"" Text=""Preferred Time"" Font-Bold=""true"" 
-                                                        Font-Names=""Book Antiqua"" Font-Size=""Medium""></asp:Label>
+                                                    <span style=""font-family:Book Antiqua;font-size:Medium;font-weight:bold;"">Preferred Time</span>
                                                 </span>
                                             </tr>
                                             <tr>
