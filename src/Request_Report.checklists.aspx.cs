@@ -109,10 +109,10 @@ public partial class Request_Report : System.Web.UI.Page
             else
             {
                 txt_desig.Text = "Designation(" + count + ")";
-                if (count == cbl_desig.Items.Count)
-                {
-                    cb_desig.Checked = true;
-                }
+            }
+            if (count == cbl_desig.Items.Count)
+            {
+                cb_desig.Checked = true;
             }
         }
         else
@@ -173,10 +173,10 @@ public partial class Request_Report : System.Web.UI.Page
             else
             {
                 txt_staffcat.Text = "Staff Category(" + count + ")";
-                if (count == cbl_staffcat.Items.Count)
-                {
-                    cb_staffcat.Checked = true;
-                }
+            }
+            if (count == cbl_staffcat.Items.Count)
+            {
+                cb_staffcat.Checked = true;
             }
         }
         else
@@ -232,10 +232,10 @@ public partial class Request_Report : System.Web.UI.Page
             else
             {
                 txt_stafftyp.Text = "Staff Type(" + count + ")";
-                if (count == cbl_stafftyp.Items.Count)
-                {
-                    cb_stafftyp.Checked = true;
-                }
+            }
+            if (count == cbl_stafftyp.Items.Count)
+            {
+                cb_stafftyp.Checked = true;
             }
         }
         else

@@ -113,6 +113,19 @@ public class ReportTests
         Assert.Equal(new[] { "Mechanical" }, Column(browser.Table("Fpspread2"), "Requested Department").Distinct());
     }
 
+    // A college with one staff category: choosing that one entry chooses them all.
+    [Fact]
+    public void ChoosingAListsOnlyEntryTicksItsSelectAll()
+    {
+        site.Sql("insert into collinfo values ('14', 'SVCE Polytechnic', 'SVP'); insert into hrdept_master values ('H3', '14', 'TS');");
+        var browser = Report();
+        browser.Change("cbdept", ("cbdept", "on"), ("ddl_rpt_collge", "14"));
+        browser.Change("cbl_staffcat_0", ("cbl_staffcat_0", null));
+        Assert.Null(browser.Find("cb_staffcat").GetAttribute("checked"));
+        browser.Change("cbl_staffcat_0", ("cbl_staffcat_0", "TS"));
+        Assert.Equal("checked", browser.Find("cb_staffcat").GetAttribute("checked"));
+    }
+
     [Fact]
     public void GatePassesOfStudentsOrStaffAndOfOneStudent()
     {
