@@ -240,7 +240,10 @@ public partial class Request_Report : System.Web.UI.Page
             }
 
         }
-        catch { }
+        catch (Exception ex)
+        {
+            ExceptionLog(ex, this.Page.ClientScript);
+        }
 
     }
     public void bindcolumn()
